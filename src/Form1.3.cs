@@ -795,6 +795,39 @@ namespace GUI
     }
 
     /// <summary>
+    /// Appends a serial record built from SerialCommand to the selected string. "&hXX" in the
+    /// command stands for the byte XX, the form GetStringContent shows it in.
+    /// </summary>
+    private void SerialInsertPB_Click(object sender, EventArgs e)
+    {
+        string command = System.Text.RegularExpressions.Regex.Replace(SerialCommand.Text, "&h([0-9A-Fa-f]{2})",
+            m => ((char)Convert.ToByte(m.Groups[1].Value, 16)).ToString());
+        InsertConfigRecord((char)1 + ((char)command.Length).ToString() + command);
+    }
+
+    private void SerialDelayInsertPB_Click(object sender, EventArgs e)
+    {
+        InsertConfigRecord(new string(new char[] { (char)2, (char)SerialDelayTimeMM.Value, (char)SerialDelayTimeSS.Value }));
+    }
+
+    /// <summary>
+    /// A record that would make the string longer than its MAXCONFIGSTRINGSIZE field is refused
+    /// and the string is left as it was.
+    /// </summary>
+    private void InsertConfigRecord(string record)
+    {
+        if (ConfigString[FunctionList.SelectedIndex].Length + record.Length > MAXCONFIGSTRINGSIZE)
+        {
+            LabelUSBError.BackColor = Color.Red;
+            LabelUSBError.Text = "String Too Long";
+            return;
+        }
+        ConfigString[FunctionList.SelectedIndex] += record;
+        GetStringContent(FunctionList.SelectedIndex);
+        ConfigUpdatePB.Visible = true;
+    }
+
+    /// <summary>
     /// Uploads the ON string (slot 0) and then the OFF string (slot 1). Each goes out in its own
     /// report, and a null slot is skipped. The payload starts at byte 4 of the report.
     /// </summary>
@@ -1106,5 +1139,14 @@ namespace GUI
 
     }
 
+    }
+
+    /// <summary>
+    /// The entries of ProtocolList, in their order.
+    /// </summary>
+    public enum CONST_PROTOCOL
+    {
+        CONST_SERIAL,
+        CONST_DELAY
     }
 }

@@ -1719,9 +1719,10 @@ namespace GUI {
               return (BinFlag);
             }
 
-            // Replaces Memory with a new array as long as the file, not MEMORY_SIZE. PageFlags is
-            // not touched.
-            Memory = System.IO.File.ReadAllBytes(BinFile);
+            // Memory keeps at least MEMORY_SIZE bytes, so the page loops of a later update still
+            // fit; a larger file grows it. PageFlags is not touched.
+            Memory = new byte[Math.Max(MEMORY_SIZE, FileLength)];
+            System.IO.File.ReadAllBytes(BinFile).CopyTo(Memory, 0);
           }
         } catch (System.IO.FileNotFoundException e) {
           _mainForm.Debug("Unable to open file...\n");
