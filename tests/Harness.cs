@@ -141,7 +141,9 @@ namespace GUI.Tests
                             continue;
                         steps.Dequeue();
                         Seen.Add(dialog.Text + ": " + string.Join(" ", Controls(dialog).OfType<Label>().Select(l => l.Text)));
-                        act();
+                        // Run from the dialog's message loop, not from this tick, so that the timer
+                        // still ticks in the dialogs the action opens in turn.
+                        dialog.BeginInvoke(act);
                     }
                 };
                 timer.Start();

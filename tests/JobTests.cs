@@ -199,7 +199,7 @@ namespace GUI.Tests
             StringAssert.StartsWith("0323003A0107505752204F4E0D020003000000", Sent(0x23).First());
             Polls(15);
             Assert.AreEqual(" Serial - PWR ON&h0D Delay - 00:03", form.ConfigRTB.Text);
-            Assert.AreEqual("\x01\x07PWR ON\r\x02\x00\x03", form.ConfigString[0]);
+            Assert.AreEqual("\u0001\u0007PWR ON\r\u0002\u0000\u0003", form.ConfigString[0]);
             form.btnConfigClear.PerformClick();
             Assert.AreEqual("", form.ConfigRTB.Text);
         }
@@ -349,7 +349,7 @@ namespace GUI.Tests
         }
 
         /// <summary>An Intel HEX image with data on page 12 and the trailer that ends page 122.</summary>
-        internal static string HexImage(byte deviceCode = 0x84, int lastPage = 122)
+        internal static string HexImage(byte deviceCode = 0x84, int lastPage = 122, byte version = 0x22)
         {
             var lines = new System.Collections.Generic.List<string>();
             Action<int, byte[]> record = (address, data) =>
@@ -359,7 +359,7 @@ namespace GUI.Tests
                 lines.Add(":" + string.Concat(bytes.Select(b => b.ToString("X2"))));
             };
             record(12 * 512, Enumerable.Range(0, 16).Select(i => (byte)(i * 7)).ToArray());
-            record((lastPage + 1) * 512 - 4, new byte[] { deviceCode, 0x22, 0x4D, 0x4C });
+            record((lastPage + 1) * 512 - 4, new byte[] { deviceCode, version, 0x4D, 0x4C });
             lines.Add(":00000001FF");
             string path = TempFile(".hex");
             File.WriteAllLines(path, lines);
