@@ -24,11 +24,16 @@ namespace GUI.Tests
         {
             Environment.SetEnvironmentVariable("HIDSTUB_UNITS", "1");
             Environment.SetEnvironmentVariable("HIDSTUB_NOTSET", null);
-            // Every test starts from a unit in its first state.
-            ((System.Collections.IList)typeof(SLAB_HID_DEVICE.Unit).GetField("units", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+            NewUnits();
             error = Console.Error;
             log = new StringWriter();
             Console.SetError(log);
+        }
+
+        /// <summary>Puts units in their first state on the bus.</summary>
+        protected static void NewUnits()
+        {
+            ((System.Collections.IList)typeof(SLAB_HID_DEVICE.Unit).GetField("units", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
         }
 
         [TearDown]

@@ -84,7 +84,7 @@ namespace GUI.Tests
             Assert.AreEqual("2000000001", form.GetSerialNumber(1).ToString());
             form.Close();
 
-            ((System.Collections.IList)typeof(SLAB_HID_DEVICE.Unit).GetField("units", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+            NewUnits();
             Environment.SetEnvironmentVariable("HIDSTUB_NOTSET", "1");
             long before = (long)(DateTime.Now - new DateTime(1970, 1, 1).ToLocalTime()).TotalSeconds;
             using (var dialogs = new Dialogs(Press("OK")))
@@ -264,13 +264,19 @@ namespace GUI.Tests
             Assert.AreEqual(" Serial - A", form.ConfigRTB.Text);
         }
 
+        string ExportEdid()
+        {
+            string bin = TempFile(".bin");
+            using (new Dialogs(Choose(bin, "Save")))
+                Call("ExportEDIDButton_Click", null, EventArgs.Empty);
+            return bin;
+        }
+
         [Test]
         public void Job13_ImportEdidWritesItToTheUnit()
         {
             Start("DEBUG");
-            string bin = TempFile(".bin");
-            using (new Dialogs(Choose(bin, "Save")))
-                Call("ExportEDIDButton_Click", null, EventArgs.Empty);
+            string bin = ExportEdid();
             byte[] edid = File.ReadAllBytes(bin);
             edid[10] = 0x78; edid[127] -= 0x78 - 0x34;
             File.WriteAllBytes(bin, edid);
@@ -286,10 +292,7 @@ namespace GUI.Tests
         public void Job14_ExportEdidWritesTheGridToABinFile()
         {
             Start();
-            string bin = TempFile(".bin");
-            using (new Dialogs(Choose(bin, "Save")))
-                Call("ExportEDIDButton_Click", null, EventArgs.Empty);
-            byte[] edid = File.ReadAllBytes(bin);
+            byte[] edid = File.ReadAllBytes(ExportEdid());
             Assert.AreEqual(256, edid.Length);
             Assert.AreEqual(new byte[] { 0, 255, 255, 255, 255, 255, 255, 0, 0x3A, 0xEC }, edid.Take(10).ToArray());
             Assert.AreEqual(0, edid.Take(128).Sum(b => b) % 256);
