@@ -346,7 +346,10 @@ namespace GUI.Tests
             using (new Dialogs(Press("Yes")))
                 form.FactoryDefaultMenuItem.PerformClick();
             Assert.AreEqual(1, Sent(0x01).Count);
+            Until(() => form.LabelUSBStatus.Text == "Scanning for Hardware...");
+            Until(() => form.LabelUSBStatus.Text == "Connected - 1");
             Polls(3);
+            Assert.IsTrue(form.ControlsGroup.Enabled && Field<GroupBox>("StatusBoxGroup").Enabled && form.PowerPB.Enabled);
             Assert.IsTrue(form.PowerPB.Checked);
             Assert.AreEqual("AMP-0001", form.DeviceName.Text);
         }
