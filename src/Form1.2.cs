@@ -470,36 +470,38 @@ namespace GUI
                 {
                     if (openFileDialog1.FileName.ToLower().EndsWith("xml"))
                     {
-                        XmlTextReader xmlreader = new XmlTextReader(openFileDialog1.FileName);
-                        // DTDs and external resources are not processed, so reading the file only
-                        // parses its own text.
-                        xmlreader.DtdProcessing = DtdProcessing.Ignore;
-                        xmlreader.XmlResolver = null;
-                        int index = 0;
-                        while (xmlreader.Read())
+                        using (XmlTextReader xmlreader = new XmlTextReader(openFileDialog1.FileName))
                         {
-                            switch (xmlreader.NodeType)
+                            // DTDs and external resources are not processed, so reading the file only
+                            // parses its own text.
+                            xmlreader.DtdProcessing = DtdProcessing.Ignore;
+                            xmlreader.XmlResolver = null;
+                            int index = 0;
+                            while (xmlreader.Read())
                             {
-                                case XmlNodeType.Text:
-                                    // Each text node must be exactly 256 hex characters, which is
-                                    // 128 bytes. The first node fills bytes 0 to 127, and every
-                                    // later node fills bytes 128 to 255.
-                                    if (xmlreader.Value.Length != 256)
-                                    {
-                                        throw new System.ArgumentOutOfRangeException("Insufficient BlockSize");
-                                    }
-                                    for (int i = 0; i < xmlreader.Value.Length / 2; i++)
-                                    {
-                                        Buffer[i + index] = Convert.ToByte(xmlreader.Value.Substring(i * 2, 2), 16);
-                                    }
-                                    index = 128;
-                                    break;
-                                case XmlNodeType.Element:
-                                    break;
-                                case XmlNodeType.Attribute:
-                                    break;
-                                case XmlNodeType.EndElement:
-                                    break;
+                                switch (xmlreader.NodeType)
+                                {
+                                    case XmlNodeType.Text:
+                                        // Each text node must be exactly 256 hex characters, which is
+                                        // 128 bytes. The first node fills bytes 0 to 127, and every
+                                        // later node fills bytes 128 to 255.
+                                        if (xmlreader.Value.Length != 256)
+                                        {
+                                            throw new System.ArgumentOutOfRangeException("Insufficient BlockSize");
+                                        }
+                                        for (int i = 0; i < xmlreader.Value.Length / 2; i++)
+                                        {
+                                            Buffer[i + index] = Convert.ToByte(xmlreader.Value.Substring(i * 2, 2), 16);
+                                        }
+                                        index = 128;
+                                        break;
+                                    case XmlNodeType.Element:
+                                        break;
+                                    case XmlNodeType.Attribute:
+                                        break;
+                                    case XmlNodeType.EndElement:
+                                        break;
+                                }
                             }
                         }
                     }
@@ -507,9 +509,8 @@ namespace GUI
                     {
                         using (BinaryReader fileReader = new BinaryReader(System.IO.File.Open(openFileDialog1.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
                         {
-                            // A file shorter than 256 bytes leaves the rest of the buffer at zero.
-                            fileReader.Read(Buffer, 0, 0x100);	// Read bin file
-                            if (Buffer.Length != 256)
+                            // A file shorter than 256 bytes is refused.
+                            if (fileReader.Read(Buffer, 0, 0x100) != 256)	// Read bin file
                             {
                                 throw new System.ArgumentOutOfRangeException("Insufficient BinSize");
                             }

@@ -226,7 +226,7 @@ namespace GUI
                 // lookup failed.
                 if (SLABHIDDevice_DLL.HidDevice_GetHidString(i - 1, (ushort)0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x4D4C : 0x8863), 6, sbProduct, 260u) != 0)
                 {
-                    sbProduct.Append("Unknown");
+                    sbProduct.Clear().Append("Unknown");
                 }
 
                 // Tabs and line breaks are removed so that each entry stays on one line in the
@@ -693,6 +693,7 @@ namespace GUI
 
             case (int)CONST_PROTOCOL.CONST_DELAY:
                 LabelSerialDelay.Visible = true;
+                SerialDelayTimeMM.Visible = true;
                 SerialDelayTimeSS.Visible = true;
                 SerialDelayInsertPB.Visible = true;
                 LabelCommand.Visible = false;

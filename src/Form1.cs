@@ -488,9 +488,12 @@ namespace GUI
 
 
                 // The 8-byte device name sits at bytes 12 to 19 of input report 1.
-                for (iIndex = 0; iIndex < 8; iIndex++)
+                if (iRetVal == 0)
                 {
-                    sbDeviceString.Append(Convert.ToChar(USBClass.InputReport01[iIndex + 12]));
+                    for (iIndex = 0; iIndex < 8; iIndex++)
+                    {
+                        sbDeviceString.Append(Convert.ToChar(USBClass.InputReport01[iIndex + 12]));
+                    }
                 }
                 Debug("Input Report #1 - ");
                 for (iIndex = 0; iIndex < CFGDATASIZE; iIndex++)
@@ -526,6 +529,7 @@ namespace GUI
                 ToolBarToolsButton.Enabled = false;
                 EdidGroup.Visible = false;
                 StatusBoxGroup.Enabled = false;
+                CommandGroupBox.Enabled = false;
                 Serial2GroupBox.Enabled = false;
                 DeviceGroupBox.Enabled = false;
                 LANGroupBox.Enabled = false;

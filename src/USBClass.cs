@@ -759,7 +759,7 @@ namespace GUI {
                   _mainForm.ONPB.Checked = true; 
                   _mainForm.ONPB.ImageIndex = 1; 
                   _mainForm.LabelONPB.Font = new System.Drawing.Font(_mainForm.LabelONPB.Font, System.Drawing.FontStyle.Bold );        
-                  _mainForm.OFFPB.Checked = true; 
+                  _mainForm.OFFPB.Checked = false; 
                   _mainForm.OFFPB.ImageIndex = 0; 
                   _mainForm.LabelOFFPB.Font = new System.Drawing.Font(_mainForm.LabelOFFPB.Font, System.Drawing.FontStyle.Regular );        
                   break;
@@ -1267,8 +1267,8 @@ namespace GUI {
     }
 
     /// <summary>
-    /// Each step runs only if the previous one returned success, so a failed flush leaves the
-    /// handle open.
+    /// Each step runs only if the previous one returned success; a handle that is still open
+    /// after a failed step is closed anyway.
     /// </summary>
     public static void USBCloseDevice() {
 
@@ -1281,6 +1281,8 @@ namespace GUI {
           }
         }
       }
+      if (SLAB_HID_DEVICE.Hid.IsOpened() > 0)
+        SLAB_HID_DEVICE.Hid.Close();
     }
 
     /// <summary>
@@ -1321,7 +1323,7 @@ namespace GUI {
 
     /// <summary>
     /// Reads report 1, plus report 2 in application mode, then refreshes the form. Nothing is shown
-    /// if Open fails.
+    /// if Open or a read fails.
     /// </summary>
     public static void USBGetReport(uint DevIdx, int Ver) {
 
@@ -1342,7 +1344,7 @@ namespace GUI {
         
         InputReport01[0x00] = 0x01;
       
-        USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.GetInputReport_Control(InputReport01, InputReport01Len));
+        UInt32 status = USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.GetInputReport_Control(InputReport01, InputReport01Len));
 
         // In bootloader mode, byte 1 also serves as the command echo checked by USBWaitReport1.
         FWVersion = InputReport01[0x01];
@@ -1352,7 +1354,7 @@ namespace GUI {
 
           InputReport02[0x00] = 0x02;
       
-          USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.GetInputReport_Control(InputReport02, InputReport02Len));
+          status |= USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.GetInputReport_Control(InputReport02, InputReport02Len));
         }
 
         SLAB_HID_DEVICE.Hid.Close();
@@ -1369,9 +1371,11 @@ namespace GUI {
         }
         _mainForm.Debug("\n\n");
 
-        USBGetSuccess = true;
+        if (status == 0) {
+          USBGetSuccess = true;
 
-        UpdateForm(Ver);
+          UpdateForm(Ver);
+        }
       }
     }
 
@@ -1391,7 +1395,7 @@ namespace GUI {
         
         InputReport01[0x00] = 0x01;
       
-        USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.GetInputReport_Control(InputReport01, InputReport01Len));
+        UInt32 status = USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.GetInputReport_Control(InputReport01, InputReport01Len));
 
         SLAB_HID_DEVICE.Hid.Close();
 
@@ -1400,7 +1404,8 @@ namespace GUI {
           _mainForm.Debug(InputReport01[i].ToString("X2") + " ");
         _mainForm.Debug("\n\n");
 
-        USBGetSuccess = true;
+        if (status == 0)
+          USBGetSuccess = true;
       }
     }
 

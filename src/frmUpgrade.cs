@@ -51,7 +51,7 @@ namespace GUI
                 LabelUpgradeFirmware.Text = FWVer;
                 LabelSerialTimeStamp.Text = SN;
             }
-            FirmwareVersion = Convert.ToInt16(Convert.ToDouble(FWVer.StartsWith("Bootloader - V")) * 10);
+            FirmwareVersion = Convert.ToInt16(Convert.ToDouble(FWVer.Replace("Bootloader - V", "")) * 10);
             UpgradeOKButton.Visible = true;
 
         }
@@ -149,6 +149,8 @@ namespace GUI
                         }
                         catch
                         {
+                            LabelUpgradeText.Text = "Exception during Upload";
+                            retVal = false;
                         }
                         finally
                         { _mainForm.timer1.Enabled = true; }
@@ -174,6 +176,8 @@ namespace GUI
                         }
                         catch
                         {
+                            LabelUpgradeText.Text = "Exception during Upload";
+                            retVal = false;
                         }
                         finally
                         { _mainForm.timer1.Enabled = true; }
@@ -287,8 +291,8 @@ namespace GUI
 
         /// <summary>
         /// A 512-byte page is sent as 9 chunks: 8 × 58 bytes plus a final 48 bytes (8 × 58 + 48 =
-        /// 512). The whole page is erased and rewritten on each attempt. Writing stops after 3 CRC
-        /// mismatches.
+        /// 512). The whole page is erased and rewritten on each attempt. Writing stops after 3 failed
+        /// erases or CRC mismatches.
         /// </summary>
         private bool WritePage(byte page)
         {
@@ -337,7 +341,11 @@ namespace GUI
                     }
                     else retVal = true;
                 }
-                else retVal = false;
+                else
+                {
+                    errorCount++;
+                    retVal = false;
+                }
 
             } while ((errorCount<3) && (!retVal));
 

@@ -190,7 +190,7 @@ namespace GUI.Tests
             form.SerialCommand.Text = "PWR ON&h0D";
             form.SerialInsertPB.PerformClick();
             form.ProtocolList.SelectedIndex = 1;
-            Assert.IsTrue(form.SerialDelayInsertPB.Visible && !form.SerialInsertPB.Visible);
+            Assert.IsTrue(form.SerialDelayInsertPB.Visible && form.SerialDelayTimeMM.Visible && !form.SerialInsertPB.Visible);
             form.SerialDelayTimeSS.Value = 3;
             form.SerialDelayInsertPB.PerformClick();
             Assert.AreEqual(" Serial - PWR ON&h0D Delay - 00:03", form.ConfigRTB.Text);

@@ -84,7 +84,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void ImportTakesXmlInTwoBlocksAndRefusesAShortBlock()
+        public void ImportTakesXmlInTwoBlocksAndRefusesAShortBlockOrFile()
         {
             Start();
             string hex = string.Concat(Enumerable.Range(0, 128).Select(i => i.ToString("X2")));
@@ -99,6 +99,11 @@ namespace GUI.Tests
             using (new Dialogs(Choose(path)))
                 Call("ImportEDIDButton_Click", null, EventArgs.Empty);
             Assert.AreEqual("Insufficient BlockSize", form.LabelUSBError.Text);
+            path = TempFile(".bin");
+            File.WriteAllBytes(path, new byte[128]);
+            using (new Dialogs(Choose(path)))
+                Call("ImportEDIDButton_Click", null, EventArgs.Empty);
+            Assert.AreEqual("Insufficient BinSize", form.LabelUSBError.Text);
             Assert.AreEqual(8, Sent(0x03).Count);
         }
 
@@ -155,6 +160,20 @@ namespace GUI.Tests
             }
             Assert.AreEqual(1, Sent(0x7F).Count);
             Assert.IsEmpty(Sent(0x03));
+        }
+
+        [Test, Timeout(60000)]
+        public void FirmwareUpdateGivesUpWhenTheUnitIsUnplugged()
+        {
+            Start();
+            Func<Form, Action> unplug = dialog => Sent(0x03).Count > 0 ? (Action)(() => Environment.SetEnvironmentVariable("HIDSTUB_UNITS", "0")) : null;
+            using (var dialogs = new Dialogs(Press("Yes"), Choose(JobTests.HexImage()), Press("Update Firmware"), unplug, Press("Close")))
+            {
+                form.firmwareUpdateToolStripMenuItem.PerformClick();
+                Assert.AreEqual(0, dialogs.Left);
+                StringAssert.Contains("Error Writing Page 12", dialogs.Seen.Last());
+            }
+            Assert.IsEmpty(Sent(0x06));
         }
 
         [Test]
