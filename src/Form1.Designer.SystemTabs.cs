@@ -6,7 +6,7 @@ namespace GUI
 	/// Required method for Designer support - do not modify 
 	/// the contents of this method with the code editor.
 	/// </summary>
-	private void InitializeComponentPart3()
+	private void InitializeSystemTabs()
 	{
       this.LanUpdatePB.ImageList = this.PBImageList;
       this.LanUpdatePB.Location = new System.Drawing.Point(477, 23);

@@ -18,8 +18,8 @@ namespace GUI
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Creates every control and suspends layout before InitializeComponentPart2 through Part4
-        /// run.
+        /// Creates every control and suspends layout before InitializeControlsAndStatus,
+        /// InitializeSystemTabs and InitializeDebugTabs run.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1054,9 +1054,9 @@ namespace GUI
             this.VolumeUpPB.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.VolumeUpPB.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.VolumeUpPB.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeControlsAndStatus();
+            InitializeSystemTabs();
+            InitializeDebugTabs();
         }
     }
 }

@@ -6,7 +6,7 @@ namespace GUI
 	/// Required method for Designer support - do not modify 
 	/// the contents of this method with the code editor.
 	/// </summary>
-	private void InitializeComponentPart4()
+	private void InitializeDebugTabs()
 	{
       this.Node0.Text = ".";
       this.Node0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 namespace GUI {
 	partial class Form1 {
-		private void InitializeComponentPart2 () {
+		private void InitializeControlsAndStatus () {
 			this.VolumeUpPB.FlatStyle = FlatStyle.Flat;
 			this.VolumeUpPB.ImageIndex = 0;
 			this.VolumeUpPB.ImageList = this.PBImageList;
