@@ -921,8 +921,8 @@ namespace GUI
             USBClass.OutputReport03[1] = 0x11;
             // The scaled value goes out as two bytes, high byte first. The product must fit in 16
             // bits, or the upper bits are lost.
-            USBClass.OutputReport03[2] = (byte)((int)OCDTimer.Value * MAXSERIALNUMBERLENGTH >> 8);
-            USBClass.OutputReport03[3] = (byte)((int)OCDTimer.Value * MAXSERIALNUMBERLENGTH & 0xff);
+            USBClass.OutputReport03[2] = (byte)(OCDTimer.Value * 10 >> 8);
+            USBClass.OutputReport03[3] = (byte)(OCDTimer.Value * 10 & 0xff);
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }

@@ -8,7 +8,7 @@ namespace GUI {
 			this.VolumeUpPB.Location = new System.Drawing.Point (8, 21);
 			this.VolumeUpPB.Margin = new Padding (2);
 			this.VolumeUpPB.Name = "VolumeUpPB";
-			this.VolumeUpPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.VolumeUpPB.Size = new System.Drawing.Size (22, 22);
 			this.VolumeUpPB.TabIndex = 40;
 			this.VolumeUpPB.UseVisualStyleBackColor = false;
 			this.VolumeUpPB.Click += new System.EventHandler (VolumeUpPB_Click);
@@ -55,7 +55,7 @@ namespace GUI {
 			this.HDMIMutePB.Location = new System.Drawing.Point (119, 21);
 			this.HDMIMutePB.Margin = new Padding (2);
 			this.HDMIMutePB.Name = "HDMIMutePB";
-			this.HDMIMutePB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.HDMIMutePB.Size = new System.Drawing.Size (22, 22);
 			this.HDMIMutePB.TabIndex = 41;
 			this.HDMIMutePB.UseVisualStyleBackColor = false;
 			this.HDMIMutePB.Click += new System.EventHandler (HDMIMutePB_Click);
@@ -63,7 +63,7 @@ namespace GUI {
 			this.HDOutScroll.LargeChange = 1;
 			this.HDOutScroll.Location = new System.Drawing.Point (59, 97);
 			this.HDOutScroll.Name = "HDOutScroll";
-			this.HDOutScroll.Size = new System.Drawing.Size (MAXSERIALNUMBERLENGTH, 123);
+			this.HDOutScroll.Size = new System.Drawing.Size (10, 123);
 			this.HDOutScroll.TabIndex = 5;
 			this.HDOutScroll.Tag = "1";
 			this.HDOutScroll.Visible = false;
@@ -72,7 +72,7 @@ namespace GUI {
 			this.LROutScroll.LargeChange = 1;
 			this.LROutScroll.Location = new System.Drawing.Point (17, 97);
 			this.LROutScroll.Name = "LROutScroll";
-			this.LROutScroll.Size = new System.Drawing.Size (MAXSERIALNUMBERLENGTH, 123);
+			this.LROutScroll.Size = new System.Drawing.Size (10, 123);
 			this.LROutScroll.TabIndex = 4;
 			this.LROutScroll.Tag = "2";
 			this.LROutScroll.Visible = false;
@@ -89,7 +89,7 @@ namespace GUI {
 			this.VCLineIN.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.VCLineIN.Location = new System.Drawing.Point (127, 91);
 			this.VCLineIN.Name = "VCLineIN";
-			this.VCLineIN.Size = new System.Drawing.Size (MAXSERIALNUMBERLENGTH, 15);
+			this.VCLineIN.Size = new System.Drawing.Size (10, 15);
 			this.VCLineIN.TabIndex = 72;
 			this.VCLineIN.Text = ".";
 			this.LRInScroll.Cursor = Cursors.Hand;
@@ -122,10 +122,10 @@ namespace GUI {
 			this.LabelSinkHPDEnableButton.BackColor = System.Drawing.Color.Transparent;
 			this.LabelSinkHPDEnableButton.Cursor = Cursors.Hand;
 			this.LabelSinkHPDEnableButton.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelSinkHPDEnableButton.Location = new System.Drawing.Point (FIRMWARE_VER, 186);
+			this.LabelSinkHPDEnableButton.Location = new System.Drawing.Point (22, 186);
 			this.LabelSinkHPDEnableButton.Margin = new Padding (0, 0, 2, 0);
 			this.LabelSinkHPDEnableButton.Name = "LabelSinkHPDEnableButton";
-			this.LabelSinkHPDEnableButton.Size = new System.Drawing.Size (MAXCONFIGSTRINGSIZE, 15);
+			this.LabelSinkHPDEnableButton.Size = new System.Drawing.Size (58, 15);
 			this.LabelSinkHPDEnableButton.TabIndex = 70;
 			this.LabelSinkHPDEnableButton.Text = "Monitor HPD";
 			this.LabelSinkHPDEnableButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -136,7 +136,7 @@ namespace GUI {
 			this.LabelLearnEDIDPB.Cursor = Cursors.Hand;
 			this.LabelLearnEDIDPB.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.LabelLearnEDIDPB.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.LabelLearnEDIDPB.Location = new System.Drawing.Point (FIRMWARE_VER, 66);
+			this.LabelLearnEDIDPB.Location = new System.Drawing.Point (22, 66);
 			this.LabelLearnEDIDPB.Margin = new Padding (0, 0, 2, 0);
 			this.LabelLearnEDIDPB.Name = "LabelLearnEDIDPB";
 			this.LabelLearnEDIDPB.Size = new System.Drawing.Size (53, 15);
@@ -149,7 +149,7 @@ namespace GUI {
 			this.LabelEmulatePB.Cursor = Cursors.Hand;
 			this.LabelEmulatePB.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.LabelEmulatePB.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.LabelEmulatePB.Location = new System.Drawing.Point (FIRMWARE_VER, 26);
+			this.LabelEmulatePB.Location = new System.Drawing.Point (22, 26);
 			this.LabelEmulatePB.Margin = new Padding (0, 0, 2, 0);
 			this.LabelEmulatePB.Name = "LabelEmulatePB";
 			this.LabelEmulatePB.Size = new System.Drawing.Size (40, 15);
@@ -162,7 +162,7 @@ namespace GUI {
 			this.LabelBypassPB.Cursor = Cursors.Hand;
 			this.LabelBypassPB.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.LabelBypassPB.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.LabelBypassPB.Location = new System.Drawing.Point (FIRMWARE_VER, 46);
+			this.LabelBypassPB.Location = new System.Drawing.Point (22, 46);
 			this.LabelBypassPB.Margin = new Padding (0, 0, 2, 0);
 			this.LabelBypassPB.Name = "LabelBypassPB";
 			this.LabelBypassPB.Size = new System.Drawing.Size (47, 15);
@@ -174,7 +174,7 @@ namespace GUI {
 			this.LabelSrcHPD.BackColor = System.Drawing.Color.Transparent;
 			this.LabelSrcHPD.Cursor = Cursors.Hand;
 			this.LabelSrcHPD.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelSrcHPD.Location = new System.Drawing.Point (FIRMWARE_VER, 166);
+			this.LabelSrcHPD.Location = new System.Drawing.Point (22, 166);
 			this.LabelSrcHPD.Margin = new Padding (0, 0, 2, 0);
 			this.LabelSrcHPD.Name = "LabelSrcHPD";
 			this.LabelSrcHPD.Size = new System.Drawing.Size (53, 15);
@@ -222,7 +222,7 @@ namespace GUI {
 			this.SinkHPDEnable.Location = new System.Drawing.Point (2, 182);
 			this.SinkHPDEnable.Margin = new Padding (2);
 			this.SinkHPDEnable.Name = "SinkHPDEnable";
-			this.SinkHPDEnable.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.SinkHPDEnable.Size = new System.Drawing.Size (22, 22);
 			this.SinkHPDEnable.TabIndex = 69;
 			this.SinkHPDEnable.UseVisualStyleBackColor = false;
 			this.SinkHPDEnable.Visible = false;
@@ -246,8 +246,8 @@ namespace GUI {
 			this.LearnEDIDPB.Location = new System.Drawing.Point (2, 64);
 			this.LearnEDIDPB.Margin = new Padding (0);
 			this.LearnEDIDPB.Name = "LearnEDIDPB";
-			this.LearnEDIDPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
-			this.LearnEDIDPB.TabIndex = MAXCONFIGSTRINGSIZE;
+			this.LearnEDIDPB.Size = new System.Drawing.Size (22, 22);
+			this.LearnEDIDPB.TabIndex = 58;
 			this.LearnEDIDPB.UseVisualStyleBackColor = true;
 			this.LearnEDIDPB.Click += new System.EventHandler (LearnEDIDButton_Click);
 			this.EmulatePB.AccessibleRole = AccessibleRole.None;
@@ -269,7 +269,7 @@ namespace GUI {
 			this.EmulatePB.Location = new System.Drawing.Point (2, 24);
 			this.EmulatePB.Margin = new Padding (0);
 			this.EmulatePB.Name = "EmulatePB";
-			this.EmulatePB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.EmulatePB.Size = new System.Drawing.Size (22, 22);
 			this.EmulatePB.TabIndex = 36;
 			this.EmulatePB.UseVisualStyleBackColor = true;
 			this.EmulatePB.Click += new System.EventHandler (EmulatePB_Click);
@@ -292,7 +292,7 @@ namespace GUI {
 			this.BypassPB.Location = new System.Drawing.Point (2, 44);
 			this.BypassPB.Margin = new Padding (0);
 			this.BypassPB.Name = "BypassPB";
-			this.BypassPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.BypassPB.Size = new System.Drawing.Size (22, 22);
 			this.BypassPB.TabIndex = 37;
 			this.BypassPB.UseVisualStyleBackColor = true;
 			this.BypassPB.Click += new System.EventHandler (BypassPB_Click);
@@ -314,7 +314,7 @@ namespace GUI {
 			this.SrcHPDPB.Location = new System.Drawing.Point (2, 162);
 			this.SrcHPDPB.Margin = new Padding (2);
 			this.SrcHPDPB.Name = "SrcHPDPB";
-			this.SrcHPDPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.SrcHPDPB.Size = new System.Drawing.Size (22, 22);
 			this.SrcHPDPB.TabIndex = 39;
 			this.SrcHPDPB.UseVisualStyleBackColor = false;
 			this.SrcHPDPB.Visible = false;
@@ -338,7 +338,7 @@ namespace GUI {
 			this.AutoDetectPB.Location = new System.Drawing.Point (30, 61);
 			this.AutoDetectPB.Margin = new Padding (0);
 			this.AutoDetectPB.Name = "AutoDetectPB";
-			this.AutoDetectPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.AutoDetectPB.Size = new System.Drawing.Size (22, 22);
 			this.AutoDetectPB.TabIndex = 46;
 			this.AutoDetectPB.UseVisualStyleBackColor = true;
 			this.AutoDetectPB.Click += new System.EventHandler (AutoDetectPB_Click);
@@ -347,7 +347,7 @@ namespace GUI {
 			this.LabelAutoDetectPB.Cursor = Cursors.Hand;
 			this.LabelAutoDetectPB.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.LabelAutoDetectPB.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.LabelAutoDetectPB.Location = new System.Drawing.Point (59, CFGDATASIZE);
+			this.LabelAutoDetectPB.Location = new System.Drawing.Point (59, 63);
 			this.LabelAutoDetectPB.Margin = new Padding (0, 0, 2, 0);
 			this.LabelAutoDetectPB.Name = "LabelAutoDetectPB";
 			this.LabelAutoDetectPB.Size = new System.Drawing.Size (64, 15);
@@ -374,7 +374,7 @@ namespace GUI {
 			this.ONPB.Location = new System.Drawing.Point (30, 12);
 			this.ONPB.Margin = new Padding (0);
 			this.ONPB.Name = "ONPB";
-			this.ONPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.ONPB.Size = new System.Drawing.Size (22, 22);
 			this.ONPB.TabIndex = 73;
 			this.ONPB.UseVisualStyleBackColor = true;
 			this.ONPB.Click += new System.EventHandler (ONPB_Click);
@@ -409,7 +409,7 @@ namespace GUI {
 			this.OFFPB.Location = new System.Drawing.Point (30, 37);
 			this.OFFPB.Margin = new Padding (0);
 			this.OFFPB.Name = "OFFPB";
-			this.OFFPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.OFFPB.Size = new System.Drawing.Size (22, 22);
 			this.OFFPB.TabIndex = 75;
 			this.OFFPB.UseVisualStyleBackColor = true;
 			this.OFFPB.Click += new System.EventHandler (OFFPB_Click);
@@ -465,14 +465,14 @@ namespace GUI {
 			this.LabelCDSPinState.Location = new System.Drawing.Point (8, 94);
 			this.LabelCDSPinState.Margin = new Padding (2, 0, 2, 0);
 			this.LabelCDSPinState.Name = "LabelCDSPinState";
-			this.LabelCDSPinState.Size = new System.Drawing.Size (MAXSERIALNUMBERLENGTH, 15);
+			this.LabelCDSPinState.Size = new System.Drawing.Size (10, 15);
 			this.LabelCDSPinState.TabIndex = 68;
 			this.LabelCDSPinState.Text = ".";
 			this.LabelCDSPinState.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.LabelSink5VLED.AutoSize = true;
 			this.LabelSink5VLED.BackColor = System.Drawing.Color.Transparent;
 			this.LabelSink5VLED.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelSink5VLED.Location = new System.Drawing.Point (FIRMWARE_VER, 241);
+			this.LabelSink5VLED.Location = new System.Drawing.Point (22, 241);
 			this.LabelSink5VLED.Margin = new Padding (2, 0, 2, 0);
 			this.LabelSink5VLED.Name = "LabelSink5VLED";
 			this.LabelSink5VLED.Size = new System.Drawing.Size (31, 15);
@@ -496,23 +496,23 @@ namespace GUI {
 			this.Sink5VLED.Location = new System.Drawing.Point (2, 241);
 			this.Sink5VLED.Margin = new Padding (2);
 			this.Sink5VLED.Name = "Sink5VLED";
-			this.Sink5VLED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.Sink5VLED.Size = new System.Drawing.Size (22, 22);
 			this.Sink5VLED.TabIndex = 55;
 			this.Sink5VLED.UseVisualStyleBackColor = false;
 			this.LabelMultiLED.AutoSize = true;
 			this.LabelMultiLED.BackColor = System.Drawing.Color.Transparent;
 			this.LabelMultiLED.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelMultiLED.Location = new System.Drawing.Point (FIRMWARE_VER, 174);
+			this.LabelMultiLED.Location = new System.Drawing.Point (22, 174);
 			this.LabelMultiLED.Margin = new Padding (2, 0, 2, 0);
 			this.LabelMultiLED.Name = "LabelMultiLED";
-			this.LabelMultiLED.Size = new System.Drawing.Size (CFGDATASIZE, 15);
+			this.LabelMultiLED.Size = new System.Drawing.Size (63, 15);
 			this.LabelMultiLED.TabIndex = 51;
 			this.LabelMultiLED.Text = "Multi-Channel";
 			this.LabelMultiLED.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.Label2CHNLED.AutoSize = true;
 			this.Label2CHNLED.BackColor = System.Drawing.Color.Transparent;
 			this.Label2CHNLED.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.Label2CHNLED.Location = new System.Drawing.Point (FIRMWARE_VER, 195);
+			this.Label2CHNLED.Location = new System.Drawing.Point (22, 195);
 			this.Label2CHNLED.Margin = new Padding (2, 0, 2, 0);
 			this.Label2CHNLED.Name = "Label2CHNLED";
 			this.Label2CHNLED.Size = new System.Drawing.Size (32, 15);
@@ -522,7 +522,7 @@ namespace GUI {
 			this.LabelNoAudio.AutoSize = true;
 			this.LabelNoAudio.BackColor = System.Drawing.Color.Transparent;
 			this.LabelNoAudio.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelNoAudio.Location = new System.Drawing.Point (FIRMWARE_VER, 151);
+			this.LabelNoAudio.Location = new System.Drawing.Point (22, 151);
 			this.LabelNoAudio.Margin = new Padding (2, 0, 2, 0);
 			this.LabelNoAudio.Name = "LabelNoAudio";
 			this.LabelNoAudio.Size = new System.Drawing.Size (45, 15);
@@ -532,7 +532,7 @@ namespace GUI {
 			this.LabelNoHDCPVideo.AutoSize = true;
 			this.LabelNoHDCPVideo.BackColor = System.Drawing.Color.Transparent;
 			this.LabelNoHDCPVideo.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelNoHDCPVideo.Location = new System.Drawing.Point (FIRMWARE_VER, 70);
+			this.LabelNoHDCPVideo.Location = new System.Drawing.Point (22, 70);
 			this.LabelNoHDCPVideo.Margin = new Padding (2, 0, 2, 0);
 			this.LabelNoHDCPVideo.Name = "LabelNoHDCPVideo";
 			this.LabelNoHDCPVideo.Size = new System.Drawing.Size (46, 15);
@@ -542,7 +542,7 @@ namespace GUI {
 			this.LabelHDCPVideo.AutoSize = true;
 			this.LabelHDCPVideo.BackColor = System.Drawing.Color.Transparent;
 			this.LabelHDCPVideo.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelHDCPVideo.Location = new System.Drawing.Point (FIRMWARE_VER, 50);
+			this.LabelHDCPVideo.Location = new System.Drawing.Point (22, 50);
 			this.LabelHDCPVideo.Margin = new Padding (2, 0, 2, 0);
 			this.LabelHDCPVideo.Name = "LabelHDCPVideo";
 			this.LabelHDCPVideo.Size = new System.Drawing.Size (47, 15);
@@ -552,7 +552,7 @@ namespace GUI {
 			this.LabelSinkHPD.AutoSize = true;
 			this.LabelSinkHPD.BackColor = System.Drawing.Color.Transparent;
 			this.LabelSinkHPD.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelSinkHPD.Location = new System.Drawing.Point (FIRMWARE_VER, 263);
+			this.LabelSinkHPD.Location = new System.Drawing.Point (22, 263);
 			this.LabelSinkHPD.Margin = new Padding (2, 0, 2, 0);
 			this.LabelSinkHPD.Name = "LabelSinkHPD";
 			this.LabelSinkHPD.Size = new System.Drawing.Size (62, 15);
@@ -562,7 +562,7 @@ namespace GUI {
 			this.LabelNoVideo.AutoSize = true;
 			this.LabelNoVideo.BackColor = System.Drawing.Color.Transparent;
 			this.LabelNoVideo.Font = new System.Drawing.Font ("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
-			this.LabelNoVideo.Location = new System.Drawing.Point (FIRMWARE_VER, 30);
+			this.LabelNoVideo.Location = new System.Drawing.Point (22, 30);
 			this.LabelNoVideo.Margin = new Padding (2, 0, 2, 0);
 			this.LabelNoVideo.Name = "LabelNoVideo";
 			this.LabelNoVideo.Size = new System.Drawing.Size (45, 15);
@@ -616,7 +616,7 @@ namespace GUI {
 			this.MultiLED.Location = new System.Drawing.Point (2, 174);
 			this.MultiLED.Margin = new Padding (2);
 			this.MultiLED.Name = "MultiLED";
-			this.MultiLED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.MultiLED.Size = new System.Drawing.Size (22, 22);
 			this.MultiLED.TabIndex = 52;
 			this.MultiLED.UseVisualStyleBackColor = false;
 			this.CHN2LED.AccessibleRole = AccessibleRole.None;
@@ -635,7 +635,7 @@ namespace GUI {
 			this.CHN2LED.Location = new System.Drawing.Point (2, 195);
 			this.CHN2LED.Margin = new Padding (2);
 			this.CHN2LED.Name = "CHN2LED";
-			this.CHN2LED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.CHN2LED.Size = new System.Drawing.Size (22, 22);
 			this.CHN2LED.TabIndex = 50;
 			this.CHN2LED.UseVisualStyleBackColor = false;
 			this.NoAudioLED.AccessibleRole = AccessibleRole.None;
@@ -654,7 +654,7 @@ namespace GUI {
 			this.NoAudioLED.Location = new System.Drawing.Point (2, 151);
 			this.NoAudioLED.Margin = new Padding (2);
 			this.NoAudioLED.Name = "NoAudioLED";
-			this.NoAudioLED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.NoAudioLED.Size = new System.Drawing.Size (22, 22);
 			this.NoAudioLED.TabIndex = 47;
 			this.NoAudioLED.UseVisualStyleBackColor = false;
 			this.NOHDCPVideoLED.AccessibleRole = AccessibleRole.None;
@@ -674,7 +674,7 @@ namespace GUI {
 			this.NOHDCPVideoLED.Location = new System.Drawing.Point (2, 70);
 			this.NOHDCPVideoLED.Margin = new Padding (2);
 			this.NOHDCPVideoLED.Name = "NOHDCPVideoLED";
-			this.NOHDCPVideoLED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.NOHDCPVideoLED.Size = new System.Drawing.Size (22, 22);
 			this.NOHDCPVideoLED.TabIndex = 45;
 			this.NOHDCPVideoLED.UseVisualStyleBackColor = false;
 			this.SinkHPDLED.AccessibleRole = AccessibleRole.None;
@@ -693,7 +693,7 @@ namespace GUI {
 			this.SinkHPDLED.Location = new System.Drawing.Point (2, 263);
 			this.SinkHPDLED.Margin = new Padding (2);
 			this.SinkHPDLED.Name = "SinkHPDLED";
-			this.SinkHPDLED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.SinkHPDLED.Size = new System.Drawing.Size (22, 22);
 			this.SinkHPDLED.TabIndex = 38;
 			this.SinkHPDLED.UseVisualStyleBackColor = false;
 			this.HDCPVideoLED.AccessibleRole = AccessibleRole.None;
@@ -712,7 +712,7 @@ namespace GUI {
 			this.HDCPVideoLED.Location = new System.Drawing.Point (2, 50);
 			this.HDCPVideoLED.Margin = new Padding (2);
 			this.HDCPVideoLED.Name = "HDCPVideoLED";
-			this.HDCPVideoLED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.HDCPVideoLED.Size = new System.Drawing.Size (22, 22);
 			this.HDCPVideoLED.TabIndex = 43;
 			this.HDCPVideoLED.UseVisualStyleBackColor = false;
 			this.NoVideoLED.AccessibleRole = AccessibleRole.None;
@@ -731,7 +731,7 @@ namespace GUI {
 			this.NoVideoLED.Location = new System.Drawing.Point (2, 30);
 			this.NoVideoLED.Margin = new Padding (2);
 			this.NoVideoLED.Name = "NoVideoLED";
-			this.NoVideoLED.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.NoVideoLED.Size = new System.Drawing.Size (22, 22);
 			this.NoVideoLED.TabIndex = 40;
 			this.NoVideoLED.UseVisualStyleBackColor = false;
 			this.SystemGroup.BackColor = System.Drawing.Color.Transparent;
@@ -765,7 +765,7 @@ namespace GUI {
 			this.SystemTabs.TabIndex = 0;
 			this.SystemTabs.SelectedIndexChanged += new System.EventHandler (SystemTabs_SelectedIndexChanged);
 			this.AudioTab.Controls.Add (this.ControlGroup);
-			this.AudioTab.Location = new System.Drawing.Point (4, FIRMWARE_VER);
+			this.AudioTab.Location = new System.Drawing.Point (4, 22);
 			this.AudioTab.Name = "AudioTab";
 			this.AudioTab.Size = new System.Drawing.Size (526, 281);
 			this.AudioTab.TabIndex = 8;
@@ -775,7 +775,7 @@ namespace GUI {
 			this.CommunicationsTab.Controls.Add (this.DeviceGroupBox);
 			this.CommunicationsTab.Controls.Add (this.Serial2GroupBox);
 			this.CommunicationsTab.Controls.Add (this.MiscGroupBox);
-			this.CommunicationsTab.Location = new System.Drawing.Point (4, FIRMWARE_VER);
+			this.CommunicationsTab.Location = new System.Drawing.Point (4, 22);
 			this.CommunicationsTab.Name = "CommunicationsTab";
 			this.CommunicationsTab.Padding = new Padding (3);
 			this.CommunicationsTab.Size = new System.Drawing.Size (526, 281);
@@ -840,7 +840,7 @@ namespace GUI {
 			this.DHCPPB.Location = new System.Drawing.Point (477, 62);
 			this.DHCPPB.Margin = new Padding (0);
 			this.DHCPPB.Name = "DHCPPB";
-			this.DHCPPB.Size = new System.Drawing.Size (FIRMWARE_VER, FIRMWARE_VER);
+			this.DHCPPB.Size = new System.Drawing.Size (22, 22);
 			this.DHCPPB.TabIndex = 52;
 			this.DHCPPB.UseVisualStyleBackColor = true;
 			this.DHCPPB.Click += new System.EventHandler (DHCPPB_Click);

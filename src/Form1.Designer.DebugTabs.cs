@@ -177,7 +177,7 @@ namespace GUI
       this.HDCPTab.Controls.Add(this.HDCPSucess);
       this.HDCPTab.Controls.Add(this.HDCPFailure);
       this.HDCPTab.Controls.Add(this.SystemLogClearButton1);
-      this.HDCPTab.Location = new System.Drawing.Point(4, FIRMWARE_VER);
+      this.HDCPTab.Location = new System.Drawing.Point(4, 22);
       this.HDCPTab.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
       this.HDCPTab.Name = "HDCPTab";
       this.HDCPTab.Size = new System.Drawing.Size(526, 281);
@@ -461,7 +461,7 @@ namespace GUI
       this.EDID1Tab.Controls.Add(this.Interface);
       this.EDID1Tab.Controls.Add(this.LabelSize);
       this.EDID1Tab.Controls.Add(this.ImageSize);
-      this.EDID1Tab.Location = new System.Drawing.Point(4, FIRMWARE_VER);
+      this.EDID1Tab.Location = new System.Drawing.Point(4, 22);
       this.EDID1Tab.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
       this.EDID1Tab.Name = "EDID1Tab";
       this.EDID1Tab.Size = new System.Drawing.Size(526, 281);
@@ -724,7 +724,7 @@ namespace GUI
       this.EDID2Tab.Controls.Add(this.LabelEstTimingList);
       this.EDID2Tab.Controls.Add(this.EstTimingList);
       this.EDID2Tab.Controls.Add(this.AnalogList);
-      this.EDID2Tab.Location = new System.Drawing.Point(4, FIRMWARE_VER);
+      this.EDID2Tab.Location = new System.Drawing.Point(4, 22);
       this.EDID2Tab.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
       this.EDID2Tab.Name = "EDID2Tab";
       this.EDID2Tab.Size = new System.Drawing.Size(526, 281);

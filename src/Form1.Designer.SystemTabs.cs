@@ -12,7 +12,7 @@ namespace GUI
       this.LanUpdatePB.Location = new System.Drawing.Point(477, 23);
       this.LanUpdatePB.Margin = new System.Windows.Forms.Padding(0);
       this.LanUpdatePB.Name = "LanUpdatePB";
-      this.LanUpdatePB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+      this.LanUpdatePB.Size = new System.Drawing.Size(22, 22);
       this.LanUpdatePB.TabIndex = 50;
       this.LanUpdatePB.UseVisualStyleBackColor = true;
       this.LanUpdatePB.Click += new System.EventHandler(this.LanUpdatePB_Click);
@@ -98,7 +98,7 @@ namespace GUI
             0});
       this.GW1.Name = "GW1";
       this.GW1.Size = new System.Drawing.Size(50, 20);
-      this.GW1.TabIndex = MAXSERIALNUMBERLENGTH;
+      this.GW1.TabIndex = 10;
       this.GW1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
       this.GW1.Value = new decimal(new int[] {
             255,
@@ -307,7 +307,7 @@ namespace GUI
       this.CurrentID.AutoSize = true;
       this.CurrentID.Location = new System.Drawing.Point(80, 44);
       this.CurrentID.Name = "CurrentID";
-      this.CurrentID.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.CurrentID.Size = new System.Drawing.Size(10, 15);
       this.CurrentID.TabIndex = 3;
       this.CurrentID.Text = ".";
       // 
@@ -408,7 +408,7 @@ namespace GUI
       this.RS232PassThruPB.Location = new System.Drawing.Point(179, 17);
       this.RS232PassThruPB.Margin = new System.Windows.Forms.Padding(0);
       this.RS232PassThruPB.Name = "RS232PassThruPB";
-      this.RS232PassThruPB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+      this.RS232PassThruPB.Size = new System.Drawing.Size(22, 22);
       this.RS232PassThruPB.TabIndex = 48;
       this.RS232PassThruPB.UseVisualStyleBackColor = true;
       this.RS232PassThruPB.Click += new System.EventHandler(this.RS232PassThruPB_Click);
@@ -511,7 +511,7 @@ namespace GUI
       this.LabelFPLockPB.Cursor = System.Windows.Forms.Cursors.Hand;
       this.LabelFPLockPB.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.LabelFPLockPB.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.LabelFPLockPB.Location = new System.Drawing.Point(FIRMWARE_VER, 19);
+      this.LabelFPLockPB.Location = new System.Drawing.Point(22, 19);
       this.LabelFPLockPB.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
       this.LabelFPLockPB.Name = "LabelFPLockPB";
       this.LabelFPLockPB.Size = new System.Drawing.Size(61, 15);
@@ -541,7 +541,7 @@ namespace GUI
       this.FPLockPB.Location = new System.Drawing.Point(2, 17);
       this.FPLockPB.Margin = new System.Windows.Forms.Padding(0);
       this.FPLockPB.Name = "FPLockPB";
-      this.FPLockPB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+      this.FPLockPB.Size = new System.Drawing.Size(22, 22);
       this.FPLockPB.TabIndex = 40;
       this.FPLockPB.UseVisualStyleBackColor = true;
       this.FPLockPB.Click += new System.EventHandler(this.FPLockPB_Click);
@@ -549,7 +549,7 @@ namespace GUI
       // SerialTab
       // 
       this.SerialTab.Controls.Add(this.CommandGroupBox);
-      this.SerialTab.Location = new System.Drawing.Point(4, FIRMWARE_VER);
+      this.SerialTab.Location = new System.Drawing.Point(4, 22);
       this.SerialTab.Name = "SerialTab";
       this.SerialTab.Size = new System.Drawing.Size(526, 281);
       this.SerialTab.TabIndex = 6;
@@ -586,7 +586,7 @@ namespace GUI
       this.AutoDetectGroupBox.Controls.Add(this.ONPB);
       this.AutoDetectGroupBox.Controls.Add(this.LabelAutoDetectPB);
       this.AutoDetectGroupBox.Controls.Add(this.AutoDetectPB);
-      this.AutoDetectGroupBox.Location = new System.Drawing.Point(374, MAXSERIALNUMBERLENGTH);
+      this.AutoDetectGroupBox.Location = new System.Drawing.Point(374, 10);
       this.AutoDetectGroupBox.Name = "AutoDetectGroupBox";
       this.AutoDetectGroupBox.Size = new System.Drawing.Size(140, 191);
       this.AutoDetectGroupBox.TabIndex = 78;
@@ -881,7 +881,7 @@ namespace GUI
       this.EDIDTab.Controls.Add(this.EmulatePB);
       this.EDIDTab.Controls.Add(this.LabelMisc);
       this.EDIDTab.Controls.Add(this.BypassPB);
-      this.EDIDTab.Location = new System.Drawing.Point(4, FIRMWARE_VER);
+      this.EDIDTab.Location = new System.Drawing.Point(4, 22);
       this.EDIDTab.Name = "EDIDTab";
       this.EDIDTab.Size = new System.Drawing.Size(526, 281);
       this.EDIDTab.TabIndex = 7;
@@ -893,7 +893,7 @@ namespace GUI
       this.AdvancedTab.Controls.Add(this.PageGroupBox);
       this.AdvancedTab.Controls.Add(this.DuckGroupBox);
       this.AdvancedTab.Controls.Add(this.OCDGroupBox);
-      this.AdvancedTab.Location = new System.Drawing.Point(4, FIRMWARE_VER);
+      this.AdvancedTab.Location = new System.Drawing.Point(4, 22);
       this.AdvancedTab.Name = "AdvancedTab";
       this.AdvancedTab.Padding = new System.Windows.Forms.Padding(3);
       this.AdvancedTab.Size = new System.Drawing.Size(526, 281);
@@ -931,7 +931,7 @@ namespace GUI
       this.PageSettingLabel.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.PageSettingLabel.Location = new System.Drawing.Point(409, 35);
       this.PageSettingLabel.Name = "PageSettingLabel";
-      this.PageSettingLabel.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.PageSettingLabel.Size = new System.Drawing.Size(10, 15);
       this.PageSettingLabel.TabIndex = 13;
       this.PageSettingLabel.Text = ".";
       // 
@@ -941,7 +941,7 @@ namespace GUI
       this.PageValuePeak.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.PageValuePeak.Location = new System.Drawing.Point(409, 67);
       this.PageValuePeak.Name = "PageValuePeak";
-      this.PageValuePeak.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.PageValuePeak.Size = new System.Drawing.Size(10, 15);
       this.PageValuePeak.TabIndex = 9;
       this.PageValuePeak.Text = ".";
       // 
@@ -994,7 +994,7 @@ namespace GUI
       // labelMuteDelay
       // 
       this.labelMuteDelay.AutoSize = true;
-      this.labelMuteDelay.Location = new System.Drawing.Point(448, MAXSERIALNUMBERLENGTH);
+      this.labelMuteDelay.Location = new System.Drawing.Point(448, 10);
       this.labelMuteDelay.Name = "labelMuteDelay";
       this.labelMuteDelay.Size = new System.Drawing.Size(72, 15);
       this.labelMuteDelay.TabIndex = 23;
@@ -1007,7 +1007,7 @@ namespace GUI
       this.labelSec.Location = new System.Drawing.Point(495, 27);
       this.labelSec.Name = "labelSec";
       this.labelSec.Size = new System.Drawing.Size(23, 15);
-      this.labelSec.TabIndex = FIRMWARE_VER;
+      this.labelSec.TabIndex = 22;
       this.labelSec.Text = "Sec";
       // 
       // AutoMuteDelay
@@ -1040,7 +1040,7 @@ namespace GUI
       this.AutoMuteSettingLabel.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.AutoMuteSettingLabel.Location = new System.Drawing.Point(407, 23);
       this.AutoMuteSettingLabel.Name = "AutoMuteSettingLabel";
-      this.AutoMuteSettingLabel.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.AutoMuteSettingLabel.Size = new System.Drawing.Size(10, 15);
       this.AutoMuteSettingLabel.TabIndex = 19;
       this.AutoMuteSettingLabel.Text = ".";
       // 
@@ -1050,7 +1050,7 @@ namespace GUI
       this.AutoMuteSetting.Location = new System.Drawing.Point(102, 25);
       this.AutoMuteSetting.Maximum = 1023;
       this.AutoMuteSetting.Name = "AutoMuteSetting";
-      this.AutoMuteSetting.Size = new System.Drawing.Size(300, MAXSERIALNUMBERLENGTH);
+      this.AutoMuteSetting.Size = new System.Drawing.Size(300, 10);
       this.AutoMuteSetting.TabIndex = 18;
       this.AutoMuteSetting.TabStop = true;
       this.AutoMuteSetting.ValueChanged += new System.EventHandler(this.AutoMuteSetting_ValueChanged);
@@ -1086,7 +1086,7 @@ namespace GUI
       // 
       // DuckingVolume
       // 
-      this.DuckingVolume.Location = new System.Drawing.Point(454, CFGDATASIZE);
+      this.DuckingVolume.Location = new System.Drawing.Point(454, 63);
       this.DuckingVolume.Name = "DuckingVolume";
       this.DuckingVolume.Size = new System.Drawing.Size(42, 20);
       this.DuckingVolume.TabIndex = 8;
@@ -1104,7 +1104,7 @@ namespace GUI
       this.DuckSettingLabel.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.DuckSettingLabel.Location = new System.Drawing.Point(407, 45);
       this.DuckSettingLabel.Name = "DuckSettingLabel";
-      this.DuckSettingLabel.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.DuckSettingLabel.Size = new System.Drawing.Size(10, 15);
       this.DuckSettingLabel.TabIndex = 14;
       this.DuckSettingLabel.Text = ".";
       // 
@@ -1114,8 +1114,8 @@ namespace GUI
       this.DuckValuePeak.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.DuckValuePeak.Location = new System.Drawing.Point(407, 66);
       this.DuckValuePeak.Name = "DuckValuePeak";
-      this.DuckValuePeak.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
-      this.DuckValuePeak.TabIndex = MAXSERIALNUMBERLENGTH;
+      this.DuckValuePeak.Size = new System.Drawing.Size(10, 15);
+      this.DuckValuePeak.TabIndex = 10;
       this.DuckValuePeak.Text = ".";
       // 
       // DuckSetting
@@ -1124,7 +1124,7 @@ namespace GUI
       this.DuckSetting.Location = new System.Drawing.Point(102, 47);
       this.DuckSetting.Maximum = 1023;
       this.DuckSetting.Name = "DuckSetting";
-      this.DuckSetting.Size = new System.Drawing.Size(300, MAXSERIALNUMBERLENGTH);
+      this.DuckSetting.Size = new System.Drawing.Size(300, 10);
       this.DuckSetting.TabIndex = 6;
       this.DuckSetting.TabStop = true;
       this.DuckSetting.ValueChanged += new System.EventHandler(this.DuckSetting_ValueChanged);
@@ -1132,7 +1132,7 @@ namespace GUI
       // DuckValue
       // 
       this.DuckValue.ForeColor = System.Drawing.Color.Lime;
-      this.DuckValue.Location = new System.Drawing.Point(102, CFGDATASIZE);
+      this.DuckValue.Location = new System.Drawing.Point(102, 63);
       this.DuckValue.Maximum = 1023;
       this.DuckValue.Name = "DuckValue";
       this.DuckValue.Size = new System.Drawing.Size(300, 20);
@@ -1169,7 +1169,7 @@ namespace GUI
       this.OCDSettingLabel.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.OCDSettingLabel.Location = new System.Drawing.Point(409, 35);
       this.OCDSettingLabel.Name = "OCDSettingLabel";
-      this.OCDSettingLabel.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.OCDSettingLabel.Size = new System.Drawing.Size(10, 15);
       this.OCDSettingLabel.TabIndex = 12;
       this.OCDSettingLabel.Text = ".";
       // 
@@ -1190,7 +1190,7 @@ namespace GUI
       this.OCDLastPeak.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.OCDLastPeak.Location = new System.Drawing.Point(409, 68);
       this.OCDLastPeak.Name = "OCDLastPeak";
-      this.OCDLastPeak.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.OCDLastPeak.Size = new System.Drawing.Size(10, 15);
       this.OCDLastPeak.TabIndex = 8;
       this.OCDLastPeak.Text = ".";
       // 
@@ -1208,7 +1208,7 @@ namespace GUI
       this.DebugTab.BackColor = System.Drawing.Color.Transparent;
       this.DebugTab.Controls.Add(this.ADGroup);
       this.DebugTab.Controls.Add(this.SystemLog);
-      this.DebugTab.Location = new System.Drawing.Point(4, FIRMWARE_VER);
+      this.DebugTab.Location = new System.Drawing.Point(4, 22);
       this.DebugTab.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
       this.DebugTab.Name = "DebugTab";
       this.DebugTab.Size = new System.Drawing.Size(526, 281);
@@ -1248,7 +1248,7 @@ namespace GUI
       this.Node1.Location = new System.Drawing.Point(138, 56);
       this.Node1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.Node1.Name = "Node1";
-      this.Node1.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.Node1.Size = new System.Drawing.Size(10, 15);
       this.Node1.TabIndex = 67;
       this.Node1.Text = ".";
       this.Node1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -1261,7 +1261,7 @@ namespace GUI
       this.Node0.Location = new System.Drawing.Point(138, 74);
       this.Node0.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
       this.Node0.Name = "Node0";
-      this.Node0.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+      this.Node0.Size = new System.Drawing.Size(10, 15);
       this.Node0.TabIndex = 66;
     }
   }

@@ -354,7 +354,7 @@ namespace GUI
             this.StatusStrip.Name = "StatusStrip";
             this.StatusStrip.Padding = new System.Windows.Forms.Padding(14, 0, 2, 0);
             this.StatusStrip.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.StatusStrip.Size = new System.Drawing.Size(669, FIRMWARE_VER);
+            this.StatusStrip.Size = new System.Drawing.Size(669, 22);
             this.StatusStrip.SizingGrip = false;
             this.StatusStrip.Stretch = false;
             this.StatusStrip.TabIndex = 15;
@@ -441,7 +441,7 @@ namespace GUI
             this.ToolBarExitButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolBarExitButton.Name = "ToolBarExitButton";
             this.ToolBarExitButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
-            this.ToolBarExitButton.Size = new System.Drawing.Size(46, FIRMWARE_VER);
+            this.ToolBarExitButton.Size = new System.Drawing.Size(46, 22);
             this.ToolBarExitButton.Text = "E&xit";
             this.ToolBarExitButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.ToolBarExitButton.ToolTipText = "Exit Application";
@@ -455,7 +455,7 @@ namespace GUI
             this.ToolBarOpenButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolBarOpenButton.Name = "ToolBarOpenButton";
             this.ToolBarOpenButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
-            this.ToolBarOpenButton.Size = new System.Drawing.Size(71, FIRMWARE_VER);
+            this.ToolBarOpenButton.Size = new System.Drawing.Size(71, 22);
             this.ToolBarOpenButton.Text = "&Restore";
             this.ToolBarOpenButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.ToolBarOpenButton.ToolTipText = "Restore configuration file to selected device";
@@ -469,7 +469,7 @@ namespace GUI
             this.ToolBarSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolBarSaveButton.Name = "ToolBarSaveButton";
             this.ToolBarSaveButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
-            this.ToolBarSaveButton.Size = new System.Drawing.Size(54, FIRMWARE_VER);
+            this.ToolBarSaveButton.Size = new System.Drawing.Size(54, 22);
             this.ToolBarSaveButton.Text = "&Save";
             this.ToolBarSaveButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.ToolBarSaveButton.ToolTipText = "Save configuration file for selected device";
@@ -489,7 +489,7 @@ namespace GUI
             this.ToolBarToolsButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolBarToolsButton.Name = "ToolBarToolsButton";
             this.ToolBarToolsButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
-            this.ToolBarToolsButton.Size = new System.Drawing.Size(66, FIRMWARE_VER);
+            this.ToolBarToolsButton.Size = new System.Drawing.Size(66, 22);
             this.ToolBarToolsButton.Text = "&Tools";
             this.ToolBarToolsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.ToolBarToolsButton.ToolTipText = "Tools Menu";
@@ -499,7 +499,7 @@ namespace GUI
             this.FactoryDefaultMenuItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.FactoryDefaultMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.FactoryDefaultMenuItem.Name = "FactoryDefaultMenuItem";
-            this.FactoryDefaultMenuItem.Size = new System.Drawing.Size(169, FIRMWARE_VER);
+            this.FactoryDefaultMenuItem.Size = new System.Drawing.Size(169, 22);
             this.FactoryDefaultMenuItem.Text = "Factory &Default";
             this.FactoryDefaultMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FactoryDefaultMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -509,7 +509,7 @@ namespace GUI
             // ImportEDIDMenuItem
             // 
             this.ImportEDIDMenuItem.Name = "ImportEDIDMenuItem";
-            this.ImportEDIDMenuItem.Size = new System.Drawing.Size(169, FIRMWARE_VER);
+            this.ImportEDIDMenuItem.Size = new System.Drawing.Size(169, 22);
             this.ImportEDIDMenuItem.Text = "Import EDID";
             this.ImportEDIDMenuItem.ToolTipText = "Import EDID into selected device";
             this.ImportEDIDMenuItem.Click += new System.EventHandler(this.ImportEDIDButton_Click);
@@ -517,7 +517,7 @@ namespace GUI
             // ExportEDIDMenuItem
             // 
             this.ExportEDIDMenuItem.Name = "ExportEDIDMenuItem";
-            this.ExportEDIDMenuItem.Size = new System.Drawing.Size(169, FIRMWARE_VER);
+            this.ExportEDIDMenuItem.Size = new System.Drawing.Size(169, 22);
             this.ExportEDIDMenuItem.Text = "Export EDID";
             this.ExportEDIDMenuItem.ToolTipText = "Export EDID from selected device";
             this.ExportEDIDMenuItem.Click += new System.EventHandler(this.ExportEDIDButton_Click);
@@ -525,7 +525,7 @@ namespace GUI
             // writeEDIDToolStripMenuItem
             // 
             this.writeEDIDToolStripMenuItem.Name = "writeEDIDToolStripMenuItem";
-            this.writeEDIDToolStripMenuItem.Size = new System.Drawing.Size(169, FIRMWARE_VER);
+            this.writeEDIDToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
             this.writeEDIDToolStripMenuItem.Text = "Write EDID";
             this.writeEDIDToolStripMenuItem.ToolTipText = "Write current EDID to output of selected device";
             this.writeEDIDToolStripMenuItem.Visible = false;
@@ -534,7 +534,7 @@ namespace GUI
             // firmwareUpdateToolStripMenuItem
             // 
             this.firmwareUpdateToolStripMenuItem.Name = "firmwareUpdateToolStripMenuItem";
-            this.firmwareUpdateToolStripMenuItem.Size = new System.Drawing.Size(169, FIRMWARE_VER);
+            this.firmwareUpdateToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
             this.firmwareUpdateToolStripMenuItem.Text = "Firmware Update";
             this.firmwareUpdateToolStripMenuItem.ToolTipText = "Update firmware on the selected device";
             this.firmwareUpdateToolStripMenuItem.Click += new System.EventHandler(this.firmwareUpdateToolStripMenuItem_Click);
@@ -542,7 +542,7 @@ namespace GUI
             // lANUpdateToolStripMenuItem
             // 
             this.lANUpdateToolStripMenuItem.Name = "lANUpdateToolStripMenuItem";
-            this.lANUpdateToolStripMenuItem.Size = new System.Drawing.Size(169, FIRMWARE_VER);
+            this.lANUpdateToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
             this.lANUpdateToolStripMenuItem.Text = "LAN Update";
             this.lANUpdateToolStripMenuItem.Click += new System.EventHandler(this.lanUpdateToolStripMenuItem_Click);
             // 
@@ -553,7 +553,7 @@ namespace GUI
             this.ToolBarHelpButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolBarHelpButton.Name = "ToolBarHelpButton";
             this.ToolBarHelpButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
-            this.ToolBarHelpButton.Size = new System.Drawing.Size(MAXCONFIGSTRINGSIZE, FIRMWARE_VER);
+            this.ToolBarHelpButton.Size = new System.Drawing.Size(58, 22);
             this.ToolBarHelpButton.Text = "&About";
             this.ToolBarHelpButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.ToolBarHelpButton.ToolTipText = "Get version and website info";
@@ -751,7 +751,7 @@ namespace GUI
             this.PowerPB.Location = new System.Drawing.Point(29, 21);
             this.PowerPB.Margin = new System.Windows.Forms.Padding(2);
             this.PowerPB.Name = "PowerPB";
-            this.PowerPB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+            this.PowerPB.Size = new System.Drawing.Size(22, 22);
             this.PowerPB.TabIndex = 67;
             this.PowerPB.UseVisualStyleBackColor = false;
             this.PowerPB.Click += new System.EventHandler(this.PowerPB_Click);
@@ -792,7 +792,7 @@ namespace GUI
             this.HDMIPB.Location = new System.Drawing.Point(54, 21);
             this.HDMIPB.Margin = new System.Windows.Forms.Padding(2);
             this.HDMIPB.Name = "HDMIPB";
-            this.HDMIPB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+            this.HDMIPB.Size = new System.Drawing.Size(22, 22);
             this.HDMIPB.TabIndex = 39;
             this.HDMIPB.UseVisualStyleBackColor = false;
             this.HDMIPB.Click += new System.EventHandler(this.HDMIPB_Click);
@@ -832,7 +832,7 @@ namespace GUI
             this.LRPB.Location = new System.Drawing.Point(18, 21);
             this.LRPB.Margin = new System.Windows.Forms.Padding(2);
             this.LRPB.Name = "LRPB";
-            this.LRPB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+            this.LRPB.Size = new System.Drawing.Size(22, 22);
             this.LRPB.TabIndex = 38;
             this.LRPB.UseVisualStyleBackColor = false;
             this.LRPB.Click += new System.EventHandler(this.LRPB_Click);
@@ -890,7 +890,7 @@ namespace GUI
             this.HDArcModePB.Location = new System.Drawing.Point(14, 117);
             this.HDArcModePB.Margin = new System.Windows.Forms.Padding(0);
             this.HDArcModePB.Name = "HDArcModePB";
-            this.HDArcModePB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+            this.HDArcModePB.Size = new System.Drawing.Size(22, 22);
             this.HDArcModePB.TabIndex = 82;
             this.HDArcModePB.UseVisualStyleBackColor = true;
             this.HDArcModePB.Click += new System.EventHandler(this.HDArcModePB_Click);
@@ -932,7 +932,7 @@ namespace GUI
             this.MonoPB.Location = new System.Drawing.Point(14, 158);
             this.MonoPB.Margin = new System.Windows.Forms.Padding(0);
             this.MonoPB.Name = "MonoPB";
-            this.MonoPB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+            this.MonoPB.Size = new System.Drawing.Size(22, 22);
             this.MonoPB.TabIndex = 80;
             this.MonoPB.UseVisualStyleBackColor = true;
             this.MonoPB.Click += new System.EventHandler(this.MonoPB_Click);
@@ -975,7 +975,7 @@ namespace GUI
             this.VCHDMIOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VCHDMIOUT.Location = new System.Drawing.Point(59, 221);
             this.VCHDMIOUT.Name = "VCHDMIOUT";
-            this.VCHDMIOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.VCHDMIOUT.Size = new System.Drawing.Size(10, 15);
             this.VCHDMIOUT.TabIndex = 74;
             this.VCHDMIOUT.Text = ".";
             this.VCHDMIOUT.Visible = false;
@@ -986,7 +986,7 @@ namespace GUI
             this.VCLRHDOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VCLRHDOUT.Location = new System.Drawing.Point(129, 91);
             this.VCLRHDOUT.Name = "VCLRHDOUT";
-            this.VCLRHDOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.VCLRHDOUT.Size = new System.Drawing.Size(10, 15);
             this.VCLRHDOUT.TabIndex = 76;
             this.VCLRHDOUT.Text = ".";
             // 
@@ -1010,7 +1010,7 @@ namespace GUI
             this.VolumeDownPB.Location = new System.Drawing.Point(37, 21);
             this.VolumeDownPB.Margin = new System.Windows.Forms.Padding(2);
             this.VolumeDownPB.Name = "VolumeDownPB";
-            this.VolumeDownPB.Size = new System.Drawing.Size(FIRMWARE_VER, FIRMWARE_VER);
+            this.VolumeDownPB.Size = new System.Drawing.Size(22, 22);
             this.VolumeDownPB.TabIndex = 43;
             this.VolumeDownPB.UseVisualStyleBackColor = false;
             this.VolumeDownPB.Click += new System.EventHandler(this.VolumeDnPB_Click);
@@ -1036,7 +1036,7 @@ namespace GUI
             this.VCLineOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VCLineOUT.Location = new System.Drawing.Point(17, 221);
             this.VCLineOUT.Name = "VCLineOUT";
-            this.VCLineOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.VCLineOUT.Size = new System.Drawing.Size(10, 15);
             this.VCLineOUT.TabIndex = 73;
             this.VCLineOUT.Text = ".";
             this.VCLineOUT.Visible = false;
