@@ -224,7 +224,7 @@ namespace GUI
                 // The HID API counts devices from 0 while the list counts from 1, hence i - 1.
                 // USBDeviceMode chooses which product ID is queried. A nonzero return means the
                 // lookup failed.
-                if (SLABHIDDevice_DLL.HidDevice_GetHidString(i - 1, (ushort)0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x4D4C : 0x8863), 6, sbProduct, 260u) != 0)
+                if (SLABHIDDevice_DLL.HidDevice_GetHidString(i - 1, USBClass.HID_VID, (ushort)(USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION ? USBClass.HID_PID : USBClass.HID_BLPID), 6, sbProduct, 260u) != 0)
                 {
                     sbProduct.Clear().Append("Unknown");
                 }
@@ -274,7 +274,7 @@ namespace GUI
 
             LabelBypassPB.Font = new Font(LabelBypassPB.Font, FontStyle.Regular);
             LabelEmulatePB.Font = new Font(LabelEmulatePB.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = 0x04;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.BYPASS_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -290,7 +290,7 @@ namespace GUI
 
             LabelBypassPB.Font = new Font(LabelBypassPB.Font, FontStyle.Regular);
             LabelEmulatePB.Font = new Font(LabelEmulatePB.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = 0x08;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.EMULATE_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -305,7 +305,7 @@ namespace GUI
             Debug("LR Selected\n");
 
             LabelLRPB.Font = new Font(LabelLRPB.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = 0x10;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.LRPB_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -319,7 +319,7 @@ namespace GUI
             Debug("HDMI Selected\n");
 
             LabelHDMIPB.Font = new Font(LabelHDMIPB.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = 0x20;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.HDMIPB_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -333,7 +333,7 @@ namespace GUI
             Debug("HDMI Mute Button Selected\n");
 
             LabelHDMIMuteButton.Font = new Font(LabelHDMIMuteButton.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = 0x07;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.HDMIMUTEAUDIO_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -347,7 +347,7 @@ namespace GUI
             Debug("Volume Up Selected\n");
 
             LabelVolumeUpPB.Font = new Font(LabelVolumeUpPB.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = 0x21;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.VOLUMEUP_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -361,7 +361,7 @@ namespace GUI
             Debug("Source Hot Plug Selected\n");
 
             SrcHPDPB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = 0x06;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.SOURCEHOTPLUG;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -375,7 +375,7 @@ namespace GUI
             Debug("Volume Down Button Selected\n");
 
             LabelLVolumeDownButton.Font = new Font(LabelLVolumeDownButton.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = MAXSERIALNUMBERLENGTH;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.VOLUMEDOWN_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -394,7 +394,7 @@ namespace GUI
             {
                 case "System.Windows.Forms.VScrollBar":
                     var VBar = (VScrollBar)sender;
-                    USBClass.OutputReport03[1] = 0x22;
+                    USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.VOLUMEBAR_UPDATE;
                     USBClass.OutputReport03[2] = (byte)(Convert.ToInt16(VBar.Tag));
                     // A vertical bar has its minimum at the top, so the level is inverted. For
                     // example, Value 30 is sent as 70. This assumes the bar's range is 0-100.
@@ -405,7 +405,7 @@ namespace GUI
 
                 case "System.Windows.Forms.HScrollBar":
                     var HBar = (HScrollBar)sender;
-                    USBClass.OutputReport03[1] = 0x22;
+                    USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.VOLUMEBAR_UPDATE;
                     USBClass.OutputReport03[2] = (byte)(Convert.ToInt16(HBar.Tag));
                     // A horizontal bar's value is sent as it stands.
                     USBClass.OutputReport03[3] = (byte)(Convert.ToInt16(HBar.Value));
@@ -429,7 +429,7 @@ namespace GUI
             Debug("Power Selected\n");
 
             LabelPowerButton.Font = new Font(LabelPowerButton.Font, FontStyle.Regular);
-            USBClass.OutputReport03[1] = 0x0C;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.POWER_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -442,7 +442,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("Sink HPD Enable/Disable Selected\n");
-            USBClass.OutputReport03[1] = 0x0D;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.SINKHPD_ENABLE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -455,7 +455,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("Encryption Selected\n");
-            USBClass.OutputReport03[1] = 0x09;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.ENCRYPTION_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -479,7 +479,7 @@ namespace GUI
 
         if (result1 == DialogResult.Yes)
         {
-            USBClass.OutputReport03[1] = 0x0B;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.WRITESINKEDID_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -491,7 +491,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("RS232 Parity Changed\n");
-            USBClass.OutputReport03[1] = 0x0F;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.RS232_PARITY_UPDATE;
             USBClass.OutputReport03[2] = (byte)RS232Parity.SelectedIndex;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
@@ -506,7 +506,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("RS232 Baud Changed\n");
-            USBClass.OutputReport03[1] = 0x0E;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.RS232_BAUD_UPDATE;
             // The baud index is sent as 1-based, so the first list entry goes out as 1. The parity
             // index, by contrast, is sent zero-based.
             USBClass.OutputReport03[2] = (byte)(RS232BaudRate.SelectedIndex + 1);
@@ -731,7 +731,7 @@ namespace GUI
                     break;
             }
 
-            USBClass.OutputReport03[1] = 0x12;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.ENCODERPGSENSE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -769,7 +769,7 @@ namespace GUI
                     break;
             }
 
-            USBClass.OutputReport03[1] = 0x18;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.ADETECTTYPE_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -853,7 +853,7 @@ namespace GUI
 
                 // Frame Byte 0x23 Arg1: 00 or 01 Arg2: #   Arg3: Length ,Followed by data
 
-                USBClass.OutputReport03[1] = 0x23;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.RS232CONFIG_UPDATE;
                 // Byte 2 selects the slot: 0x00 is the ON string and 0x01 the OFF string. Byte 3
                 // always carries the full field size, not the text length.
                 USBClass.OutputReport03[2] = 0x00;
@@ -865,7 +865,7 @@ namespace GUI
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 // Blocks until the device answers with 0x23. The OFF string is not sent before the
                 // ON string has been acknowledged.
-                USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x23, 0x23);    // wait for buffer received good
+                USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BYTEUPDATE.RS232CONFIG_UPDATE, (int)USBClass.BYTEUPDATE.RS232CONFIG_UPDATE);    // wait for buffer received good
                 // Leaves a gap before the next report goes to the device.
                 Thread.Sleep(250);
             }
@@ -881,14 +881,14 @@ namespace GUI
                     USBClass.OutputReport03[i + 4] = 0x00;
                 }
 
-                USBClass.OutputReport03[1] = 0x23;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.RS232CONFIG_UPDATE;
                 USBClass.OutputReport03[2] = 0x01;
                 USBClass.OutputReport03[3] = MAXCONFIGSTRINGSIZE;
 
                 WaitMessage.Text = "Updating OFF String ... One Moment ...";
                 Application.DoEvents();
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x23, 0x23);    // wait for buffer received good
+                USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BYTEUPDATE.RS232CONFIG_UPDATE, (int)USBClass.BYTEUPDATE.RS232CONFIG_UPDATE);    // wait for buffer received good
                 Thread.Sleep(250);
             }
         }
@@ -918,7 +918,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("OCDTimer Value Change\n");
-            USBClass.OutputReport03[1] = 0x11;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.OCDTIMER_UPDATE;
             // The scaled value goes out as two bytes, high byte first. The product must fit in 16
             // bits, or the upper bits are lost.
             USBClass.OutputReport03[2] = (byte)(OCDTimer.Value * 10 >> 8);
@@ -934,7 +934,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("AutoMuteSetting Setting Change\n");
-            USBClass.OutputReport03[1] = 0x27;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.AUTOMUTESETTING_UPDATE;
             // This is big-endian split over bytes 2 and 3. For example, 300 is sent as 0x01, 0x2C.
             USBClass.OutputReport03[2] = (byte)((int)AutoMuteSetting.Value >> 8);
             USBClass.OutputReport03[3] = (byte)((int)AutoMuteSetting.Value & 0xff);
@@ -949,7 +949,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("Ducking Setting Change\n");
-            USBClass.OutputReport03[1] = 0x14;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.DUCKINGSETTING;
             // This uses the same high/low byte split as the other 16-bit settings.
             USBClass.OutputReport03[2] = (byte)((int)DuckSetting.Value >> 8);
             USBClass.OutputReport03[3] = (byte)((int)DuckSetting.Value & 0xff);
@@ -964,7 +964,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("Auto Mute Delay Changed\n");
-            USBClass.OutputReport03[1] = 0x28;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.AUTOMUTEDELAYTIME_UPDATE;
             // Only one byte is sent, so only values 0-255 reach the device unchanged.
             USBClass.OutputReport03[2] = (byte)((int)AutoMuteDelay.Value);
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
@@ -977,7 +977,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("Duck Volume Changed\n");
-            USBClass.OutputReport03[1] = 0x25;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.DUCKVOLUME_UPDATE;
             USBClass.OutputReport03[2] = (byte)((int)DuckingVolume.Value);
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
@@ -990,7 +990,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("PageSense Setting Change\n");
-            USBClass.OutputReport03[1] = 0x13;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.PAGESENSESETTING;
             // This is the same two-byte, high-first encoding, for example 1000 is sent as 0x03,
             // 0xE8.
             USBClass.OutputReport03[2] = (byte)((int)PageSetting.Value >> 8);
@@ -1008,7 +1008,7 @@ namespace GUI
             Debug("Mono Selected\n");
 
             MonoPB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = 0x15;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.MONO_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -1024,7 +1024,7 @@ namespace GUI
             Debug("FP Lock Selected\n");
 
             FPLockPB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = FIRMWARE_VER;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.FPLOCK_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -1040,7 +1040,7 @@ namespace GUI
             Debug("HD/ARC Mode Selected\n");
 
             HDArcModePB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = 0x17;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.HDARCMODE_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -1056,7 +1056,7 @@ namespace GUI
             Debug("RS232 PassThru Selected\n");
 
             RS232PassThruPB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = 0x1B;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.RS232PASSTHRU_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -1071,7 +1071,7 @@ namespace GUI
         {
             Debug("AutoDetect Selected\n");
             AutoDetectPB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = 0x19;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.AUTODETECT_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -1088,7 +1088,7 @@ namespace GUI
 
             OFFPB.ImageIndex = 0;
             ONPB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = 0x1E;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.ON_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -1104,7 +1104,7 @@ namespace GUI
             Debug("OFF Button Selected\n");
             OFFPB.ImageIndex = 0;
             ONPB.ImageIndex = 0;
-            USBClass.OutputReport03[1] = 0x1F;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.OFF_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -1118,7 +1118,7 @@ namespace GUI
         if (!USBClass.FormUpdating)
         {
             Debug("Device ID Changed\n");
-            USBClass.OutputReport03[1] = 0x1A;
+            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.DEVICEID_UPDATE;
             USBClass.OutputReport03[2] = (byte)DeviceID.Value;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }

@@ -24,7 +24,7 @@ namespace GUI
                 LanUpdatePB.ImageIndex = 0;
                 // Command 28 sends IP, subnet and gateway as 12 bytes in that order. Decimal
                 // values above 255 would throw on the byte cast.
-                USBClass.OutputReport03[1] = 28;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.LAN_UPDATE;
                 USBClass.OutputReport03[2] = (byte)IP1.Value;
                 USBClass.OutputReport03[3] = (byte)IP2.Value;
                 USBClass.OutputReport03[4] = (byte)IP3.Value;
@@ -59,7 +59,7 @@ namespace GUI
                 DHCPPB.ImageIndex = 0;
                 // Command 29 carries no data bytes, so bytes left over from an earlier command are
                 // sent along unchanged.
-                USBClass.OutputReport03[1] = 29;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.DHCP_UPDATE;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 bool dhcpChecked = DHCPPB.Checked;
                 if (!dhcpChecked)
@@ -95,7 +95,7 @@ namespace GUI
             {
                 Debug("Auto Off Delay Time Changed\n");
                 // Command 38 sends the delay as one byte.
-                USBClass.OutputReport03[1] = 38;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.AUTOOFFDELAYTIME_UPDATE;
                 USBClass.OutputReport03[2] = (byte)AutoOffTimeDelay.Value;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
             }
@@ -167,26 +167,26 @@ namespace GUI
             // records which one was found so that later ticks poll only that product ID.
             if (USBClass.LastUSBDevicesFound == 0U)
             {
-                USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(4292, 34915);
+                USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_BLPID);
                 if (USBClass.USBDevicesAttached == 0U)
                 {
-                    USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(4292, 19788);
-                    USBClass.USBDeviceMode = 1U;
+                    USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_PID);
+                    USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_APPLICATION;
                 }
                 else
                 {
-                    USBClass.USBDeviceMode = 0U;
+                    USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_BOOTLOADER;
                 }
             }
             else
             {
-                ushort vendorID = 4292;
+                ushort vendorID = USBClass.HID_VID;
                 uint productID;
                 
-                if (USBClass.USBDeviceMode == 1U)
-                    productID = 19788;
+                if (USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION)
+                    productID = USBClass.HID_PID;
                 else
-                    productID = 34915;
+                    productID = USBClass.HID_BLPID;
 
                 USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(vendorID, (ushort)productID);
             }
@@ -235,7 +235,7 @@ namespace GUI
                         LabelUSBError.Text = "";
                         LabelUSBError.BackColor = SystemColors.Control;
                         LabelStatusStrip.Visible = true;
-                        if (USBClass.USBDeviceMode == 1u)
+                        if (USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION)
                         {
                             ControlsGroup.Enabled = true;
                         }
@@ -255,7 +255,7 @@ namespace GUI
                     USBClass.SelectedUSBDevice = 0U;
                     USBClass.LastUSBDevicesFound = 0U;
                     USBClass.USBGetSuccess = false;
-                    USBClass.USBDeviceMode = 0U;
+                    USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_BOOTLOADER;
                     SerialNumber.Text = "";
                     LabelUSBStatus.Text = "Scanning for Hardware...";
                     LabelUSBError.Text = "";

@@ -296,7 +296,7 @@ namespace GUI
                         // device's identity. Both fields must hold at least 8 and
                         // MAXSERIALNUMBERLENGTH characters. Otherwise indexing throws, and the
                         // error is reported as "Could Not Read File".
-                        for (int i = 0; i < 8; i++)
+                        for (int i = 0; i < MAXDEVNAMELENGTH; i++)
                         {
                             Buffer[i + 11] = ((byte)DeviceName.Text[i]);
                         }
@@ -310,8 +310,8 @@ namespace GUI
                         // These fixed offsets point into the non-V1.2 layout: timer bytes from 319
                         // to 322, the first string at 323, the second at 352. They must stay in
                         // step with the order written by ToolBarSaveButton_Click.
-                        int ConfigOffset = 323;
-                        int ExtOffset = 352;
+                        int ConfigOffset = (int)USBClass.BYTEOFFSETS.ONSTROFFSET;
+                        int ExtOffset = (int)USBClass.BYTEOFFSETS.OFFSTROFFSET;
                         int ConfigSize = MAXCONFIGSTRINGSIZE;
                         if (SwVersion != "V1.2")
                         {
@@ -366,7 +366,7 @@ namespace GUI
                         // Command 0x24 carries the byte count in byte 2, then the config bytes
                         // from byte 3. USBWaitReport1 waits for the device to reply with the same
                         // command.
-                        USBClass.OutputReport03[1] = 0x24;
+                        USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.CFGCONFIG_UPDATE;
                         USBClass.OutputReport03[2] = CFGDATASIZE;
                         ByteIndex = 0;
                         for (; ByteIndex < CFGDATASIZE; ByteIndex++)
@@ -374,7 +374,7 @@ namespace GUI
                             USBClass.OutputReport03[ByteIndex + 3] = Buffer[ByteIndex];
                         }
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);	// write configure state data
-                        USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x24, 0x24);
+                        USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BYTEUPDATE.CFGCONFIG_UPDATE, (int)USBClass.BYTEUPDATE.CFGCONFIG_UPDATE);
 
                         WaitMessage.Text = "Writing Configuraton Data...";
                         Application.DoEvents();
@@ -387,7 +387,7 @@ namespace GUI
                         // ... 224) always fits in the single byte at report byte 2.
                         for (; Offset < 0x100; Offset += 32)
                         {
-                            USBClass.OutputReport03[1] = 0x03;
+                            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.IMPORTEDID_UPDATE;
                             USBClass.OutputReport03[2] = (byte)Offset;
                             USBClass.OutputReport03[3] = 32;
                             j = 0;
@@ -403,9 +403,9 @@ namespace GUI
                         Application.DoEvents();
                         // Command 0x05 commits the config and EDID to NVM. The 5 s pause lets the
                         // write finish before the reboot.
-                        USBClass.OutputReport03[1] = 0x05;
+                        USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.WRITEEDID_UPDATE;
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);             // Save to NVM
-                        USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x05, 0x05);
+                        USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BYTEUPDATE.WRITEEDID_UPDATE, (int)USBClass.BYTEUPDATE.WRITEEDID_UPDATE);
 
                         Thread.Sleep(5000);                                     // wait for firmware NVM to stabilize
 
@@ -413,10 +413,10 @@ namespace GUI
                         Application.DoEvents();
                         // Command 0x81 reboots the controller. Setting LastUSBDevicesFound to 0
                         // makes the next detection treat the device as new when it returns.
-                        USBClass.OutputReport03[1] = 0x81;
+                        USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.REBOOT_UPDATE;
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);             // Reboot controller
                         USBClass.LastUSBDevicesFound = 0;                               // Force a detect
-                        USBClass.USBDeviceMode = 1;
+                        USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_APPLICATION;
                         this.WaitMessage.Visible = false;
                     }
                 }
@@ -520,7 +520,7 @@ namespace GUI
                     int j = 0;
                     for (; Offset < 0x100; Offset += 32)
                     {
-                        USBClass.OutputReport03[1] = 0x03;
+                        USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.IMPORTEDID_UPDATE;
                         USBClass.OutputReport03[2] = (byte)Offset;
                         USBClass.OutputReport03[3] = 32;
                         j = 0;
@@ -533,7 +533,7 @@ namespace GUI
                         // before the next one.
                         Thread.Sleep(500);		// data input buffer has size of one; so delay is required between sends.
                     }
-                    USBClass.OutputReport03[1] = 0x05;
+                    USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.WRITEEDID_UPDATE;
                     USBClass.USBSendReport(USBClass.SelectedUSBDevice);                 // Save to NVM
                 }
                 catch (DataException eData)
@@ -641,16 +641,16 @@ namespace GUI
                         int i, j;
                         // Unwritten bytes stay at 0xFF and no page starts out marked as used, so
                         // ReadHexImage only marks the pages the file actually covers.
-                        for (i = 0; i < (512 * 258); i++)
+                        for (i = 0; i < USBClass.MEMORY_SIZE; i++)
                             USBClass.Memory[i] = 0xff;
-                        for (i = 0; i < (512 * 258) / 512; i++)
+                        for (i = 0; i < USBClass.MEMORY_SIZE / USBClass.PAGE_SIZE; i++)
                             USBClass.PageFlags[i] = 0x00;
                         // Read hex image file into memory
                         if (USBClass.ReadHexImage(openFileDialog1.FileName) == true)
                         {
                             // Scans down for the last page the image uses. If no page above 0 is
                             // used, Index ends at 0.
-                            i = ((512 * 258) / 512) - 1;
+                            i = (USBClass.MEMORY_SIZE / USBClass.PAGE_SIZE) - 1;
                             for (; i > 0; i--)
                             {
                                 if (USBClass.PageFlags[i] != 0x00)
@@ -662,14 +662,14 @@ namespace GUI
                             // A valid image must end in page 0x7A (122). Its last 4 bytes are the
                             // device code, the version in two nibbles, and a big-endian signature.
                             // For example, the trailer sits at addresses 62972 to 62975.
-                            if (0x7A == Index)
+                            if (USBClass.APP_END_PAGE == Index)
                             {
-                                USBClass.DevCode = USBClass.Memory[((Index + 1) * 512) - 4];
-                                USBClass.New_FW_HB = (USBClass.Memory[((Index + 1) * 512) - 3] >> 4);
-                                USBClass.New_FW_LB = (USBClass.Memory[((Index + 1) * 512) - 3] & 0x0F);
-                                USBClass.FileSig = ((USBClass.Memory[((Index + 1) * 512) - 2] << 8) | USBClass.Memory[((Index + 1) * 512) - 1]);
+                                USBClass.DevCode = USBClass.Memory[((Index + 1) * USBClass.PAGE_SIZE) - 4];
+                                USBClass.New_FW_HB = (USBClass.Memory[((Index + 1) * USBClass.PAGE_SIZE) - 3] >> 4);
+                                USBClass.New_FW_LB = (USBClass.Memory[((Index + 1) * USBClass.PAGE_SIZE) - 3] & 0x0F);
+                                USBClass.FileSig = ((USBClass.Memory[((Index + 1) * USBClass.PAGE_SIZE) - 2] << 8) | USBClass.Memory[((Index + 1) * USBClass.PAGE_SIZE) - 1]);
 
-                                if ((USBClass.DevCode != 0x84) || (USBClass.FileSig != 0x4D4C))
+                                if ((USBClass.DevCode != USBClass.MCU_C8051F34X_64K) || (USBClass.FileSig != USBClass.REF_SIGNATURE))
                                 {
                                     MessageBox.Show("The selected file is not recognized!", "Hex File Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                 }
@@ -692,13 +692,13 @@ namespace GUI
                                         // The serial number goes at byte 496 of the last page and
                                         // is followed by a terminating 0. For example, it starts
                                         // at address 62464 + 496 = 62960.
-                                        USBClass.Memory[(Index * 512) + 496 + j] = ((byte)SerialNumber.Text[j]);
+                                        USBClass.Memory[(Index * USBClass.PAGE_SIZE) + 496 + j] = ((byte)SerialNumber.Text[j]);
                                     }
-                                    USBClass.Memory[(Index * 512) + 496 + MAXSERIALNUMBERLENGTH] = 0x00;
+                                    USBClass.Memory[(Index * USBClass.PAGE_SIZE) + 496 + MAXSERIALNUMBERLENGTH] = 0x00;
                                     FormAccess(false);
                                     // Command 0x7F restarts the device in boot mode. It then comes
                                     // back under product ID 0x8863.
-                                    USBClass.OutputReport03[1] = 0x7F;
+                                    USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.BOOTLOADER;
                                     USBClass.USBSendReport(USBClass.SelectedUSBDevice);             // Switch device to Boot mode
                                     USBClass.LastUSBDevicesFound = 0;                               // Force a detect
                                     WaitMessage.Text = "One moment .... Waiting for driver to load!";
@@ -707,7 +707,7 @@ namespace GUI
                                     Thread.Sleep(100);
                                     this.timer1_Tick(sender, e);
                                     j = 0;
-                                    while (Hid.GetNumHidDevices(0x10C4, 0x8863) == 0)// Wait for bootloader driver to finish loading
+                                    while (Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_BLPID) == 0)// Wait for bootloader driver to finish loading
                                     {
                                         Thread.Sleep(1);
                                         // j counts roughly milliseconds, with a dot shown every
@@ -737,16 +737,16 @@ namespace GUI
                                     FormAccess(false);
                                     LabelUSBError.Text = "";
                                     Application.DoEvents();
-                                    if (Hid.GetNumHidDevices(0x10C4, 0x8863) > 0)
+                                    if (Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_BLPID) > 0)
                                     {
                                         WaitMessage.Text = "Entering Bootloader Mode";
                                         WaitMessage.Visible = true;			// Wait for Bootloader to start
-                                        USBClass.USBDeviceMode = 0;
+                                        USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_BOOTLOADER;
                                         // In boot mode only one device is expected, so the last
                                         // attached index is chosen.
                                         USBClass.SelectedUSBDevice = USBClass.USBDevicesAttached;	// Only one device in this mode
                                         Thread.Sleep(500);
-                                        USBClass.OutputReport03[1] = 0x01;
+                                        USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_GET_DEVICE_INFO;
                                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                                         USBClass.USBGetReport1(USBClass.SelectedUSBDevice, FIRMWARE_VER);
                                         // Report byte 6 holds the current firmware version as two
@@ -800,15 +800,15 @@ namespace GUI
             // Whenever USBDeviceMode is still 0, command 0x05 takes the device out of the
             // bootloader. The code then waits about 1 s for the controller to come back under
             // product ID 0x4D4C.
-            if (USBClass.USBDeviceMode == 0)    // Exit bootloader if still in bootloader mode
+            if (USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_BOOTLOADER)    // Exit bootloader if still in bootloader mode
             {
-                USBClass.OutputReport03[1] = 0x05;
+                USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_SW_RESET;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 USBClass.LastUSBDevicesFound = 0;                               // Force a detect
-                USBClass.USBDeviceMode = 1;
+                USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_APPLICATION;
                 Thread.Sleep(100);
                 int Timeout = 0;
-                while (Hid.GetNumHidDevices(0x10C4, 0x4D4c) == 0)		// wait for Controller driver to finish loading
+                while (Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_PID) == 0)		// wait for Controller driver to finish loading
                 {
                     Thread.Sleep(1);
                     Application.DoEvents();
@@ -846,7 +846,7 @@ namespace GUI
                     try
                     {
                         int i;
-                        for (i = 0; i < (512 * 258); i++)
+                        for (i = 0; i < USBClass.MEMORY_SIZE; i++)
                         {
                             USBClass.Memory[i] = 0x00;
                         }
@@ -854,7 +854,7 @@ namespace GUI
                         if (USBClass.ReadBinImage(openFileDialog1.FileName) == true)
                         {
                             FormAccess(false);
-                            USBClass.OutputReport03[1] = 0x7F;
+                            USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.BOOTLOADER;
                             USBClass.USBSendReport(USBClass.SelectedUSBDevice);                 // Switch device to Boot mode
                             USBClass.LastUSBDevicesFound = 0;                                   // Force a detect
                             Thread.Sleep(100);
@@ -863,7 +863,7 @@ namespace GUI
                             i = 0;
                             // Waits silently, for about 10 s at most, for the bootloader to
                             // appear. The wait cannot be extended.
-                            while (Hid.GetNumHidDevices(0x10C4, 0x8863) == 0) // Wait for bootloader driver to finish loading
+                            while (Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_BLPID) == 0) // Wait for bootloader driver to finish loading
                             {
                                 Thread.Sleep(1);
                                 if (i++ > 10000)
@@ -873,10 +873,10 @@ namespace GUI
                             }
                             FormAccess(false);
                             LabelUSBError.Text = "";
-                            if (Hid.GetNumHidDevices(0x10C4, 0x8863) > 0)
+                            if (Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_BLPID) > 0)
                             {
-                                USBClass.USBDeviceMode = 0;
-                                USBClass.OutputReport03[1] = 0x01;
+                                USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_BOOTLOADER;
+                                USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_GET_DEVICE_INFO;
                                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                                 USBClass.USBGetReport1(USBClass.SelectedUSBDevice, FIRMWARE_VER);
                                 USBClass.Current_FW_HB = USBClass.InputReport01[6] >> 4;
@@ -920,17 +920,17 @@ namespace GUI
                     }
                 }
             }
-            if (USBClass.USBDeviceMode == 0)    // Exit bootloader if still in bootloader mode
+            if (USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_BOOTLOADER)    // Exit bootloader if still in bootloader mode
             {
-                USBClass.OutputReport03[1] = 0x05;
+                USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_SW_RESET;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 USBClass.LastUSBDevicesFound = 0;                               // Force a detect
-                USBClass.USBDeviceMode = 1;
+                USBClass.USBDeviceMode = (uint)USBClass.DEVMODE.DEVMODE_APPLICATION;
                 Thread.Sleep(100);
                 int Timeout = 0;
                 // The controller wait here lasts only about 200 ms, and no events are processed
                 // during it.
-                while (Hid.GetNumHidDevices(0x10C4, 0x4D4C) == 0)		// wait for Controller driver to finish loading
+                while (Hid.GetNumHidDevices(USBClass.HID_VID, USBClass.HID_PID) == 0)		// wait for Controller driver to finish loading
                 {
                     Thread.Sleep(1);
                     if (Timeout++ > 200) break;	// exit wait

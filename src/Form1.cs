@@ -343,12 +343,12 @@ namespace GUI
                 string str = DeviceName.Text.PadRight(MAXDEVNAMELENGTH, ' ');
                 // The name occupies report bytes 2 to 9; byte 1 carries the command code and byte
                 // 0 is left as set elsewhere.
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < MAXDEVNAMELENGTH; i++)
                     USBClass.OutputReport03[i + 2] = (byte)str[i];
 
                 // Command code 0x40 tells the unit the payload is a device name; it is set after
                 // the payload so the whole report is built before sending.
-                USBClass.OutputReport03[1] = 64;//0x40;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.DEVICE_NAME_UPDATE;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
             }
         }
@@ -358,7 +358,7 @@ namespace GUI
             // Key code 8 is Backspace, which stays allowed at the limit so an 8-character name can
             // still be shortened; any other key at 8 characters is swallowed and the box turns
             // red.
-            if (DeviceName.Text.Length < 8 || e.KeyChar == 8)
+            if (DeviceName.Text.Length < MAXDEVNAMELENGTH || e.KeyChar == (char)Keys.Back)
             {
                 e.Handled = false;
                 DeviceName.BackColor = SystemColors.Window;
@@ -414,7 +414,7 @@ namespace GUI
                     USBClass.OutputReport03[i + 2] = (byte)(str[i]);
 
                 // Command code 0x80 marks the payload as a serial number.
-                USBClass.OutputReport03[1] = 128;// 0x80;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.SERIAL_NUMBER_UPDATE;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
             }
         }
@@ -426,7 +426,7 @@ namespace GUI
 
             // Device mode 1 opens the unit under one product ID and every other mode under the
             // other, so both firmware types are found under the same vendor ID.
-            tmp = (ushort)((USBClass.USBDeviceMode == 1) ? 0x4D4C : 0x8863);
+            tmp = (ushort)((USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION) ? USBClass.HID_PID : USBClass.HID_BLPID);
 
             // Indexes passed in are 1-based while the HID library counts from 0, hence idx - 1; a
             // nonzero return means the string could not be read and "Unknown" is appended.
@@ -471,7 +471,7 @@ namespace GUI
 
             Debug("GetDeviceString - ");
 
-            tmp = (ushort)((USBClass.USBDeviceMode == 1) ? 0x4D4C : 0x8863);
+            tmp = (ushort)((USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION) ? USBClass.HID_PID : USBClass.HID_BLPID);
 
             // The device is opened only for the duration of one input-report read and is closed
             // right after, so it is not held open between polls.
@@ -483,16 +483,16 @@ namespace GUI
 
                 // Byte 0 of the buffer selects report ID 1 before the control-transfer read.
                 USBClass.InputReport01[0] = 1;
-                iRetVal = USBClass.USBStatusCheck(Hid.GetInputReport_Control(USBClass.InputReport01, 63));
+                iRetVal = USBClass.USBStatusCheck(Hid.GetInputReport_Control(USBClass.InputReport01, USBClass.InputReport01Len));
                 Hid.Close();
 
 
                 // The 8-byte device name sits at bytes 12 to 19 of input report 1.
                 if (iRetVal == 0)
                 {
-                    for (iIndex = 0; iIndex < 8; iIndex++)
+                    for (iIndex = 0; iIndex < MAXDEVNAMELENGTH; iIndex++)
                     {
-                        sbDeviceString.Append(Convert.ToChar(USBClass.InputReport01[iIndex + 12]));
+                        sbDeviceString.Append(Convert.ToChar(USBClass.InputReport01[iIndex + (int)USBClass.BYTEOFFSETS.DEVNAMEOFFSET]));
                     }
                 }
                 Debug("Input Report #1 - ");
@@ -542,7 +542,7 @@ namespace GUI
             {
                 // Mode 0 units get only the debug group, the tools menu and firmware update; every
                 // setup control stays disabled so settings are never written to that device type.
-                if (USBClass.USBDeviceMode != 0)
+                if (USBClass.USBDeviceMode != (uint)USBClass.DEVMODE.DEVMODE_BOOTLOADER)
                 {
                     ControlGroup.Enabled = true;
                     ToolBarOpenButton.Enabled = true;
@@ -648,7 +648,7 @@ namespace GUI
             if (dlRes == DialogResult.Yes)
             {
                 // Command code 2 makes the unit learn the EDID from the attached display.
-                USBClass.OutputReport03[1] = 2;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.LEARNEDID_UPDATE;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
             }
         }
@@ -663,7 +663,7 @@ namespace GUI
                 // Controls are disabled before the reset command so no setting can be sent while
                 // the unit reloads its defaults.
                 FormAccess(false);
-                USBClass.OutputReport03[1] = 1;
+                USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.FACTORY_DEFAULTS_UPDATE;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 // Zeroing the last device count makes the next scan treat the unit as newly found
                 // and read it again.

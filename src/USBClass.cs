@@ -379,7 +379,7 @@ namespace GUI {
               sb = new StringBuilder(8);
 
               for (i = 0, j = 0; i < sb.Capacity; i++) {
-                sb.Insert(j++, Convert.ToChar(InputReport01[i+12]));
+                sb.Insert(j++, Convert.ToChar(InputReport01[i + (int)BYTEOFFSETS.DEVNAMEOFFSET]));
               }
               _mainForm.DeviceName.Text = sb.ToString();
             }
@@ -1432,7 +1432,7 @@ namespace GUI {
         Runner++;
 
         // Polls SelectedUSBDevice, not the DevIdx argument.
-        USBGetReport1(SelectedUSBDevice, 22);
+        USBGetReport1(SelectedUSBDevice, Form1.FIRMWARE_VER);
 
         switch (USBDeviceMode) {
 

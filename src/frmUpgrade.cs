@@ -71,7 +71,7 @@ namespace GUI
             {
                 // The reboot command is sent only after a successful upload. A failed or declined
                 // upload leaves the device running as it was.
-                USBClass.OutputReport03[1] = 0x05;    //Reboot microcontroller
+                USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_SW_RESET;    //Reboot microcontroller
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 // The device drops off the bus while it restarts, so the recorded device count is
                 // cleared here.
@@ -205,7 +205,7 @@ namespace GUI
 
             //    Erase Page to Load Firmware
             USBClass.pageCRC = 0x00;
-            if (ErasePage(122) != true)
+            if (ErasePage(USBClass.APP_END_PAGE) != true)
             {
                 LabelUpgradeText.Text = "Error Erasing Signature";
                 return false;
@@ -213,7 +213,7 @@ namespace GUI
 
             // Pages 12 to 122 inclusive make up 111 candidates. Only pages with a non-zero
             // PageFlags entry are written and counted.
-            for (byte nPage = 12; nPage <= 122; nPage++)
+            for (byte nPage = USBClass.APP_START_PAGE; nPage <= USBClass.APP_END_PAGE; nPage++)
             {
                 if (USBClass.PageFlags[nPage] != 0) Units++;
 
@@ -224,7 +224,7 @@ namespace GUI
             // success.
             progressBar.Step = progressBar.Maximum / Units;
 
-            for (byte nPage = 12; nPage <= 122; nPage++)
+            for (byte nPage = USBClass.APP_START_PAGE; nPage <= USBClass.APP_END_PAGE; nPage++)
             {
                 if (USBClass.PageFlags[nPage] != 0)
                 {
@@ -254,7 +254,7 @@ namespace GUI
             }
 
 
-            USBClass.OutputReport03[1] = 0x01;
+            USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_GET_DEVICE_INFO;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice); 
             
 
@@ -264,29 +264,29 @@ namespace GUI
 
         private bool LockFlashPage()
         {
-            USBClass.OutputReport03[1] = 0x0c;
+            USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_LOCK;
             USBClass.OutputReport03[2] = 0x85;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-            return USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x0C, 0x0C);
+            return USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_LOCK, (int)USBClass.BLBYTEUPDATE.CMD_LOCK);
         }
 
         public bool ErasePage(byte page)
         {
-            USBClass.OutputReport03[1] = 0x02;	//Erase Page
+            USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_ERASE_PAGE;	//Erase Page
             USBClass.OutputReport03[2] = page;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 
-            return USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x02, 0x02);
+            return USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_ERASE_PAGE, (int)USBClass.BLBYTEUPDATE.CMD_ERASE_PAGE);
         }
 
         public bool WriteSignature()
         {
-            USBClass.OutputReport03[1] = 0x06;	//Write Signature
+            USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_WRITE_SIGNATURE;	//Write Signature
             USBClass.OutputReport03[8] = 0x4D;
             USBClass.OutputReport03[9] = 0x4C;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 
-            return USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x06, 0x0A);
+            return USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_WRITE_SIGNATURE, (int)USBClass.BLBYTEUPDATE.CMD_SIGNATURE_UN_ERASED);
         }
 
         /// <summary>
@@ -308,18 +308,18 @@ namespace GUI
                 {
                     for (i = 0; i < 0x09; i++)
                     {
-                        USBClass.OutputReport03[1] = 0x03;	//Program Page
+                        USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_WRITE_PAGE;	//Program Page
                         USBClass.OutputReport03[2] = page;  //Page number
                         USBClass.OutputReport03[3] = i;     //Chunk number
                         // The source offset is page * 512 + chunk * 58. For example, page 12,
                         // chunk 3 starts at 6144 + 174 = 6318.
-                        System.Buffer.BlockCopy(USBClass.Memory, (page * 512) + (i * NumBytes),
+                        System.Buffer.BlockCopy(USBClass.Memory, (page * USBClass.PAGE_SIZE) + (i * NumBytes),
                             USBClass.OutputReport03, 4, ((i != 0x08) ? NumBytes : NumBytes2));
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 
                         // The last chunk waits for a different reply code. That reply carries the
                         // device's CRC for the page.
-                        retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, ((i != 0x08) ? (byte)0x07 : (byte)0x0B), ((i != 0x08) ? (byte)0x07 : (byte)0x0B));
+                        retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, ((i != 0x08) ? (byte)USBClass.BLBYTEUPDATE.CMD_OK : (byte)USBClass.BLBYTEUPDATE.CMD_CRC), ((i != 0x08) ? (byte)USBClass.BLBYTEUPDATE.CMD_OK : (byte)USBClass.BLBYTEUPDATE.CMD_CRC));
 
                         if (i == 0x08)
                         {
@@ -360,9 +360,9 @@ namespace GUI
         {
             int myRetVal = 0;
 
-            for (int i = 0; i < 0x200; i++)
+            for (int i = 0; i < USBClass.PAGE_SIZE; i++)
             {
-                myRetVal = UpdateCRC(myRetVal, USBClass.Memory[page * 512 + i]);
+                myRetVal = UpdateCRC(myRetVal, USBClass.Memory[page * USBClass.PAGE_SIZE + i]);
             }
             return myRetVal;
         }
@@ -399,19 +399,19 @@ namespace GUI
             int retCount;
             bool retVal = false;
 
-            USBClass.OutputReport03[1] = 0x0E;
+            USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_SYNC;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 
 
             retCount = nn;
             do
             {
-                retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x12, 0x13);
+                retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_XMODEM_NAK, (int)USBClass.BLBYTEUPDATE.CMD_XMODEM_CAN);
                 if (retVal) break;
             } while (--retCount > 0);
 
 
-            if ((USBClass.InputReport01[1] != 0x13) && (retCount > 0))
+            if ((USBClass.InputReport01[1] != (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_CAN) && (retCount > 0))
             {
 
                 // Integer division sets TotalBlocks to the number of whole 128-byte blocks in
@@ -450,14 +450,14 @@ namespace GUI
                             return false;
                         }
 
-                        USBClass.OutputReport03[1] = 0x10;
+                        USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_WRITE;
                         USBClass.OutputReport03[2] = (byte)(BlockCount & 0xFF);
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                         retCount = nn;
                         do
                         {
 
-                            retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x11, 0x13);
+                            retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_XMODEM_ACK, (int)USBClass.BLBYTEUPDATE.CMD_XMODEM_CAN);
                             if (retVal) break;
                         } while (--retCount > 0);
 
@@ -467,7 +467,7 @@ namespace GUI
 
                         switch (USBClass.InputReport01[1])
                         {
-                            case 0x11:          //Ack
+                            case (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_ACK:          //Ack
                                 // bytesSent is thisBlock * 128, the bytes acknowledged before this
                                 // block, so the first block reports 0 bytes per second.
                                 bytesSent += Convert.ToDouble(thisBlock * 128);
@@ -479,7 +479,7 @@ namespace GUI
                                     + Convert.ToInt16(myStopWatch.ElapsedMilliseconds / 1000).ToString() + " Seconds";
                                 break;
 
-                            case 0x12:          //Nak
+                            case (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_NAK:          //Nak
                                 // Errors is never reset between blocks. The second NAK anywhere in
                                 // the transfer aborts the whole upload.
                                 Errors++;
@@ -497,7 +497,7 @@ namespace GUI
                                     continue;
                                 }
 
-                            case 0x13:          //Can
+                            case (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_CAN:          //Can
                             default:
                                 LabelUpgradeText.Text = "Canceled during Upgrade";
                                 return false;
@@ -508,14 +508,14 @@ namespace GUI
                     }
 
                     // End of transmission. Only a 0x11 reply counts as success.
-                    USBClass.OutputReport03[1] = 0x14;
+                    USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_EOT;
                     USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                    USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x11, 0x08);
+                    USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_XMODEM_ACK, (int)USBClass.BLBYTEUPDATE.CMD_FAILED);
 
                     myStopWatch.Stop();
                     myStopWatch.Reset();
 
-                    if (USBClass.InputReport01[1] == 0x11)
+                    if (USBClass.InputReport01[1] == (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_ACK)
                         return true;
                     else
                     {
@@ -555,7 +555,7 @@ namespace GUI
                     //send the 3 packets that make up a firmware update block
                     for (i = 0; i < 3; i++)
                     {
-                        USBClass.OutputReport03[1] = 0x0F;                                    //STX
+                        USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_CHUNK;                                    //STX
                         USBClass.OutputReport03[2] = (byte)((i != 2) ? (byte)NumBytes : (byte)NumBytes2);    //N
                         USBClass.OutputReport03[3] = (byte)((i * NumBytes) + Chunk);
                         System.Buffer.BlockCopy(USBClass.Memory, (Block * 128) + (i * NumBytes),
@@ -566,7 +566,7 @@ namespace GUI
                         int retCount = 5;
                         do
                         {
-                            retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x07, 0x07);
+                            retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_OK, (int)USBClass.BLBYTEUPDATE.CMD_OK);
                             if (retVal) break;
                         } while (--retCount > 0);
 
@@ -577,18 +577,18 @@ namespace GUI
                     // all 3 packets are sent again, and the second failure returns false.
                     switch (USBClass.InputReport01[1])
                     {
-                        case 0x07:          //Current Packet
+                        case (byte)USBClass.BLBYTEUPDATE.CMD_OK:          //Current Packet
                             return true;
 
-                        case 0x11:          //Ack - All packets have been received
+                        case (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_ACK:          //Ack - All packets have been received
                             return true;
 
-                        case 0x12:          //Nak - Resend last packets
+                        case (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_NAK:          //Nak - Resend last packets
                         default:
                             Errors++;
                             break;                                                        //try again
 
-                        case 0x13:          //Can - Abort
+                        case (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_CAN:          //Can - Abort
                             return false;
                     }
 
