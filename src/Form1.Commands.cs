@@ -936,8 +936,8 @@ namespace GUI
             Debug("AutoMuteSetting Setting Change\n");
             USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.AUTOMUTESETTING_UPDATE;
             // This is big-endian split over bytes 2 and 3. For example, 300 is sent as 0x01, 0x2C.
-            USBClass.OutputReport03[2] = (byte)((int)AutoMuteSetting.Value >> 8);
-            USBClass.OutputReport03[3] = (byte)((int)AutoMuteSetting.Value & 0xff);
+            USBClass.OutputReport03[2] = (byte)(AutoMuteSetting.Value >> 8);
+            USBClass.OutputReport03[3] = (byte)(AutoMuteSetting.Value & 0xff);
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -951,8 +951,8 @@ namespace GUI
             Debug("Ducking Setting Change\n");
             USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.DUCKINGSETTING;
             // This uses the same high/low byte split as the other 16-bit settings.
-            USBClass.OutputReport03[2] = (byte)((int)DuckSetting.Value >> 8);
-            USBClass.OutputReport03[3] = (byte)((int)DuckSetting.Value & 0xff);
+            USBClass.OutputReport03[2] = (byte)(DuckSetting.Value >> 8);
+            USBClass.OutputReport03[3] = (byte)(DuckSetting.Value & 0xff);
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }
@@ -993,8 +993,8 @@ namespace GUI
             USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.PAGESENSESETTING;
             // This is the same two-byte, high-first encoding, for example 1000 is sent as 0x03,
             // 0xE8.
-            USBClass.OutputReport03[2] = (byte)((int)PageSetting.Value >> 8);
-            USBClass.OutputReport03[3] = (byte)((int)PageSetting.Value & 0xff);
+            USBClass.OutputReport03[2] = (byte)(PageSetting.Value >> 8);
+            USBClass.OutputReport03[3] = (byte)(PageSetting.Value & 0xff);
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
     }

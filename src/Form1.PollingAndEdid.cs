@@ -15,10 +15,7 @@ namespace GUI
             {
                 return;
             }
-            if (USBClass.FormUpdating)
-            {
-            }
-            else
+            if (!USBClass.FormUpdating)
             {
                 Debug("LAN Update PB Selected\n");
                 LanUpdatePB.ImageIndex = 0;
@@ -50,10 +47,7 @@ namespace GUI
             {
                 return;
             }
-            if (USBClass.FormUpdating)
-            {
-            }
-            else
+            if (!USBClass.FormUpdating)
             {
                 Debug("DHCP PB Selected\n");
                 DHCPPB.ImageIndex = 0;
@@ -61,8 +55,7 @@ namespace GUI
                 // sent along unchanged.
                 USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.DHCP_UPDATE;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                bool dhcpChecked = DHCPPB.Checked;
-                if (!dhcpChecked)
+                if (!DHCPPB.Checked)
                 {
                     LanUpdatePB.Enabled = false;
                     LabelLanUpdatePB.Enabled = false;
@@ -88,10 +81,7 @@ namespace GUI
             {
                 return;
             }
-            if (USBClass.FormUpdating)
-            {
-            }
-            else
+            if (!USBClass.FormUpdating)
             {
                 Debug("Auto Off Delay Time Changed\n");
                 // Command 38 sends the delay as one byte.
@@ -283,11 +273,11 @@ namespace GUI
             if (!OutputEnabled.Checked)
             {
                 timer1.Interval = 100;
-                TimerInterval.Value = new decimal(100);
+                TimerInterval.Value = 100;
                 return;
             }
             timer1.Interval = 500;
-            TimerInterval.Value = new decimal(500);
+            TimerInterval.Value = 500;
         }
 
         public void DecodeEDID()
@@ -390,7 +380,7 @@ namespace GUI
             }
             // Bytes 8-9 pack three 5-bit letters, where 1 is 'A'. For example 0x10 0xAC gives 4, 5
             // and 12, which is "DEL".
-            MFGName.Text = Convert.ToChar((int)((edid[8] & 124) / 4) + 64).ToString() + Convert.ToChar((int)((edid[8] & 3) * 8 + (edid[9] & 224) / 32) + 64) + Convert.ToChar((int)((edid[9] & 31) + 64)).ToString();
+            MFGName.Text = Convert.ToChar((edid[8] & 124) / 4 + 64).ToString() + Convert.ToChar((edid[8] & 3) * 8 + (edid[9] & 224) / 32 + 64) + Convert.ToChar((edid[9] & 31) + 64).ToString();
             // Letters outside A-Z show in red as a hint that the maker field is not valid.
             if (char.IsUpper(MFGName.Text[0]) && char.IsUpper(MFGName.Text[1]) && char.IsUpper(MFGName.Text[2]))
             {
@@ -407,12 +397,12 @@ namespace GUI
                 if (edid[16] == 255)
                 {
                     MFGWeek.Text = "N/A";
-                    MFGYear.Text = ((int)(edid[17] + 1990)).ToString();
+                    MFGYear.Text = (edid[17] + 1990).ToString();
                 }
                 else
                 {
                     MFGWeek.Text = edid[16].ToString();
-                    MFGYear.Text = ((int)(edid[17] + 1990)).ToString();
+                    MFGYear.Text = (edid[17] + 1990).ToString();
                 }
             }
             else
@@ -520,7 +510,7 @@ namespace GUI
                     {
                         // Bits 4-6 give the depth as code*2+4, e.g. code 2 shows 8. Code 7 leaves
                         // the previous text in place.
-                        ColorDepth.Text = (((int)(edid[20] & 112) >> 4) * 2 + 4).ToString("D");
+                        ColorDepth.Text = (((edid[20] & 112) >> 4) * 2 + 4).ToString("D");
                     }
                     // Codes 6-15 leave the previous interface text in place.
                     switch (edid[20] & 15)
@@ -578,12 +568,12 @@ namespace GUI
                 if (edid[21] != 0)
                 {
                     LabelSize.Text = "AR(L)";
-                    ImageSize.Text = (((int)edid[21] + 99) / 100m).ToString("F2");
+                    ImageSize.Text = ((edid[21] + 99) / 100m).ToString("F2");
                 }
                 else
                 {
                     LabelSize.Text = "AR(P)";
-                    ImageSize.Text = (((int)edid[22] + 99) / 100m).ToString("F2");
+                    ImageSize.Text = ((edid[22] + 99) / 100m).ToString("F2");
                 }
             }
             else
@@ -606,7 +596,7 @@ namespace GUI
             else
             {
                 // Gamma is stored as (gamma*100)-100, e.g. 120 gives 2.20.
-                Gamma.Text = ((int)(edid[23] + 100) / 100m).ToString("F2");
+                Gamma.Text = ((edid[23] + 100) / 100m).ToString("F2");
             }
             // If none of bits 5-7 is set, all three entries are cleared explicitly so the list
             // does not keep an earlier decode.

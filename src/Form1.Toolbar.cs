@@ -186,12 +186,12 @@ namespace GUI
                 catch (DataException eData)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eData.Message.ToString();
+                    LabelUSBError.Text = eData.Message;
                 }
                 catch (FormatException eFormat)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eFormat.Message.ToString();
+                    LabelUSBError.Text = eFormat.Message;
                 }
                 catch (ArgumentOutOfRangeException eArgument)
                 {
@@ -316,19 +316,19 @@ namespace GUI
                         if (SwVersion != "V1.2")
                         {
                             //Set auto-off parameters
-                            this.AutoOffTimeDelay.Value = ((int)Buffer[319]);
+                            this.AutoOffTimeDelay.Value = Buffer[319];
                             // Each value-changed handler is called directly and then followed by a
                             // pause, so each timer setting reaches the device before the next one.
                             AutoOffDelayTime_ValueChanged(sender, e);
                             Application.DoEvents();
                             Thread.Sleep(250);
                             //Set auto-mute parameters
-                            this.AutoMuteSetting.Value = ((Buffer[321] << 8) | Buffer[320]); ;
+                            this.AutoMuteSetting.Value = ((Buffer[321] << 8) | Buffer[320]);
                             AutoMuteSetting_ValueChanged(sender, e);
                             Application.DoEvents();
                             Thread.Sleep(250);
                             //Set auto-mute timeout parameters
-                            this.AutoMuteDelay.Value = ((int)Buffer[322]);
+                            this.AutoMuteDelay.Value = Buffer[322];
                             AutoMuteDelay_ValueChanged(sender, e);
                             Application.DoEvents();
                             Thread.Sleep(250);
@@ -423,14 +423,14 @@ namespace GUI
                 catch (DataException eData)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eData.Message.ToString();
-                    MessageBox.Show(eData.Message.ToString(), eData.Message.ToString(), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+                    LabelUSBError.Text = eData.Message;
+                    MessageBox.Show(eData.Message, eData.Message, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 }
                 catch (FormatException eFormat)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eFormat.Message.ToString();
-                    MessageBox.Show(eFormat.Message.ToString(), eFormat.Message.ToString(), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+                    LabelUSBError.Text = eFormat.Message;
+                    MessageBox.Show(eFormat.Message, eFormat.Message, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 }
                 catch (ArgumentOutOfRangeException eArgument)
                 {
@@ -539,12 +539,12 @@ namespace GUI
                 catch (DataException eData)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eData.Message.ToString();
+                    LabelUSBError.Text = eData.Message;
                 }
                 catch (FormatException eFormat)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eFormat.Message.ToString();
+                    LabelUSBError.Text = eFormat.Message;
                 }
                 catch (ArgumentOutOfRangeException eArgument)
                 {
@@ -595,12 +595,12 @@ namespace GUI
                 catch (DataException eData)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eData.Message.ToString();
+                    LabelUSBError.Text = eData.Message;
                 }
                 catch (FormatException eFormat)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = eFormat.Message.ToString();
+                    LabelUSBError.Text = eFormat.Message;
                 }
                 catch (ArgumentOutOfRangeException eArgument)
                 {
@@ -757,7 +757,7 @@ namespace GUI
                                         this.WaitMessage.Text = "";
                                         using (var displayDialog = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] >> 4).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + WindowsSerialNumber, "Firmware"))
                                         {
-                                            DialogResult Result = displayDialog.ShowDialog();
+                                            displayDialog.ShowDialog();
                                         }
                                     }
                                     this.WaitMessage.Visible = false;
@@ -778,12 +778,12 @@ namespace GUI
                     catch (DataException eData)
                     {
                         LabelUSBError.BackColor = System.Drawing.Color.Red;
-                        LabelUSBError.Text = eData.Message.ToString();
+                        LabelUSBError.Text = eData.Message;
                     }
                     catch (FormatException eFormat)
                     {
                         LabelUSBError.BackColor = System.Drawing.Color.Red;
-                        LabelUSBError.Text = eFormat.Message.ToString();
+                        LabelUSBError.Text = eFormat.Message;
                     }
                     catch (ArgumentOutOfRangeException eArgument)
                     {
@@ -883,7 +883,7 @@ namespace GUI
                                 USBClass.Current_FW_LB = (USBClass.InputReport01[6] & 0x0F);
                                 using (var displayDialog = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] >> 4).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + Buffer, "LAN"))
                                 {
-                                    DialogResult Result = displayDialog.ShowDialog();
+                                    displayDialog.ShowDialog();
                                 }
                             }
                             else
@@ -901,12 +901,12 @@ namespace GUI
                     catch (DataException eData)
                     {
                         LabelUSBError.BackColor = System.Drawing.Color.Red;
-                        LabelUSBError.Text = eData.Message.ToString();
+                        LabelUSBError.Text = eData.Message;
                     }
                     catch (FormatException eFormat)
                     {
                         LabelUSBError.BackColor = System.Drawing.Color.Red;
-                        LabelUSBError.Text = eFormat.Message.ToString();
+                        LabelUSBError.Text = eFormat.Message;
                     }
                     catch (ArgumentOutOfRangeException eArgument)
                     {

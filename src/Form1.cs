@@ -515,12 +515,9 @@ namespace GUI
 
         public void FormAccess(bool type)
         {
-            bool TypeOn = true;
-            bool TypeOff = false;
-
             // Turning access off disables every group whatever the device mode; the tools and
             // debug groups come back only when access is turned on again.
-            if (type == TypeOff)
+            if (type == false)
             {
                 ControlGroup.Enabled = false;
                 ADGroup.Enabled = false;
@@ -538,7 +535,7 @@ namespace GUI
                 PageGroupBox.Enabled = false;
                 OCDGroupBox.Enabled = false;
             }
-            else if (type == TypeOn)
+            else
             {
                 // Mode 0 units get only the debug group, the tools menu and firmware update; every
                 // setup control stays disabled so settings are never written to that device type.
@@ -713,7 +710,7 @@ namespace GUI
                 "Firmware - V" + strHigh + "." + strLow,
                 "Serial # - " + strSerial))
             {
-                DialogResult result = f.ShowDialog();
+                f.ShowDialog();
             }
         }
     }

@@ -1444,11 +1444,11 @@ namespace GUI {
           
           case (uint)DEVMODE.DEVMODE_APPLICATION:
               if (BLOCK == false) {
-                if ((InputReport01[4] & 0x40).ToString() == "64") {
+                if ((InputReport01[4] & 0x40) != 0) {
                   BLOCK = true;
                 }
               } else {
-                if ((InputReport01[4] & 0x40).ToString() == "0") {
+                if ((InputReport01[4] & 0x40) == 0) {
                   Waiter = true;
                 }
               }              
@@ -1517,7 +1517,7 @@ namespace GUI {
         }
         
       } catch(Exception e) { 
-        _mainForm.LabelUSBError.Text = e.Message.ToString();
+        _mainForm.LabelUSBError.Text = e.Message;
         _mainForm.Debug(_mainForm.LabelUSBError.Text + "\n");
       };
 
@@ -1689,7 +1689,7 @@ namespace GUI {
               }
             }
           }
-        } catch (System.IO.FileNotFoundException e) {
+        } catch (System.IO.FileNotFoundException) {
           _mainForm.Debug("Unable to open file...\n");
           HexFlag = false;
         }
@@ -1729,7 +1729,7 @@ namespace GUI {
             Memory = new byte[Math.Max(MEMORY_SIZE, FileLength)];
             System.IO.File.ReadAllBytes(BinFile).CopyTo(Memory, 0);
           }
-        } catch (System.IO.FileNotFoundException e) {
+        } catch (System.IO.FileNotFoundException) {
           _mainForm.Debug("Unable to open file...\n");
           BinFlag = false;
         }

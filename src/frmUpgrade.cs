@@ -38,7 +38,7 @@ namespace GUI
         {
             InitializeComponent();
 
-            FirmwareUpdate.Text = "Update " + Type.ToString();
+            FirmwareUpdate.Text = "Update " + Type;
 
             LabelUpgradeTitle.Text = System.Diagnostics.FileVersionInfo.GetVersionInfo(Application.ExecutablePath).ProductName;
             LabelUpgradeVersion.Text = SWVer;
@@ -324,7 +324,7 @@ namespace GUI
                         if (i == 0x08)
                         {
                             if (retVal == true)
-                                USBClass.pageCRC = ((((int)USBClass.InputReport01[2]) << 8) + USBClass.InputReport01[3]);
+                                USBClass.pageCRC = ((USBClass.InputReport01[2] << 8) + USBClass.InputReport01[3]);
 
                         }
                         // DoEvents and the 20 ms pause keep the dialog repainting and give the
@@ -473,7 +473,7 @@ namespace GUI
                                 bytesSent += Convert.ToDouble(thisBlock * 128);
                                 Elapsed = Convert.ToDouble(myStopWatch.ElapsedMilliseconds) / 1000;
                                 if (myStopWatch.ElapsedMilliseconds == 0) BPS = "0";
-                                else BPS = ((Convert.ToDouble(bytesSent / Elapsed)).ToString("0"));
+                                else BPS = (bytesSent / Elapsed).ToString("0");
                                 LabelUpgradeText.Text = Convert.ToInt16((Convert.ToDouble(thisBlock) / Convert.ToDouble(USBClass.FileLength / 128) * 100)).ToString()
                                     + "% Complete - " + BPS + " Bytes/Sec - "
                                     + Convert.ToInt16(myStopWatch.ElapsedMilliseconds / 1000).ToString() + " Seconds";
@@ -556,10 +556,10 @@ namespace GUI
                     for (i = 0; i < 3; i++)
                     {
                         USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_CHUNK;                                    //STX
-                        USBClass.OutputReport03[2] = (byte)((i != 2) ? (byte)NumBytes : (byte)NumBytes2);    //N
+                        USBClass.OutputReport03[2] = (i != 2) ? (byte)NumBytes : (byte)NumBytes2;    //N
                         USBClass.OutputReport03[3] = (byte)((i * NumBytes) + Chunk);
                         System.Buffer.BlockCopy(USBClass.Memory, (Block * 128) + (i * NumBytes),
-                            USBClass.OutputReport03, 4, (int)USBClass.OutputReport03[2]);
+                            USBClass.OutputReport03, 4, USBClass.OutputReport03[2]);
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 
                         bool retVal = false;
