@@ -470,14 +470,14 @@ namespace GUI
 
         Debug("EDID Write Selected\n");
 
-        DialogResult result1 = MessageBox.Show("Overwrite EDID on output device?" +
+        DialogResult result = MessageBox.Show("Overwrite EDID on output device?" +
                "\n\n" + "Warning: Northwind Labs is not responsible for" +
                "\n" + "any damage that may occur to the output device." +
                "\n\n" + "Always save the output device EDIDs before changing them." +
                "\n\n" + "Some EDIDs are write protected and can not be changed.", "Write EDID?",
                MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
-        if (result1 == DialogResult.Yes)
+        if (result == DialogResult.Yes)
         {
             USBClass.OutputReport03[1] = (byte)USBClass.BYTEUPDATE.WRITESINKEDID_UPDATE;
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);

@@ -104,11 +104,11 @@ namespace GUI
         {
             int i = 0;
             byte[] Buffer = new byte[CFGDATASIZE + 256 + 4 + MAXCONFIGSTRINGSIZE];
-            var openFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            openFileDialog1.Filter = "cfg files (*.cfg)|*.cfg|All files (*.*)|*.*";
-            openFileDialog1.FilterIndex = 1;
-            openFileDialog1.RestoreDirectory = false;
-            if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            var saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            saveFileDialog1.Filter = "cfg files (*.cfg)|*.cfg|All files (*.*)|*.*";
+            saveFileDialog1.FilterIndex = 1;
+            saveFileDialog1.RestoreDirectory = false;
+            if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
@@ -140,7 +140,7 @@ namespace GUI
                         }
                         Buffer[i++] = byte.Parse(this.BinInfo.Rows[j].Cells[(k & 0x0F) + 1].Value.ToString(), System.Globalization.NumberStyles.HexNumber);
                     }
-                    using (var fileWriter = new System.IO.StreamWriter(openFileDialog1.FileName))
+                    using (var fileWriter = new System.IO.StreamWriter(saveFileDialog1.FileName))
                     {
                         fileWriter.WriteLine(PRODUCT_NAME);
                         fileWriter.WriteLine(SOFTWARE_VERSION);		// version control
@@ -566,11 +566,11 @@ namespace GUI
         /// </summary>
         private void ExportEDIDButton_Click(object sender, System.EventArgs e)
         {
-            var openFileDialog1 = new SaveFileDialog();
-            openFileDialog1.Filter = "bin files (*.bin)|*.bin|All files (*.*)|*.*";
-            openFileDialog1.FilterIndex = 1;
-            openFileDialog1.RestoreDirectory = false;
-            if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            var saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.Filter = "bin files (*.bin)|*.bin|All files (*.*)|*.*";
+            saveFileDialog1.FilterIndex = 1;
+            saveFileDialog1.RestoreDirectory = false;
+            if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 byte[] Buffer = new byte[256];
                 try
@@ -587,7 +587,7 @@ namespace GUI
                         }
                         Buffer[i] = byte.Parse(this.BinInfo.Rows[j].Cells[(i & 0x0F) + 1].Value.ToString(), System.Globalization.NumberStyles.HexNumber);
                     }
-                    using (var fileWriter = new System.IO.BinaryWriter(System.IO.File.Open(openFileDialog1.FileName, System.IO.FileMode.Create)))
+                    using (var fileWriter = new System.IO.BinaryWriter(System.IO.File.Open(saveFileDialog1.FileName, System.IO.FileMode.Create)))
                     {
                         fileWriter.Write(Buffer);					// Write file
                     }
@@ -635,7 +635,7 @@ namespace GUI
                 openFileDialog1.RestoreDirectory = false;
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    string WindowsSerialNumber;
+                    string strSerial;
                     try
                     {
                         int i, j;
@@ -680,11 +680,11 @@ namespace GUI
                                         // The serial number is read as seconds since 1970 just for
                                         // display. If it is not a number, the raw text is shown
                                         // instead.
-                                        WindowsSerialNumber = new DateTime(1970, 1, 1, 0, 0, 0).AddSeconds(Convert.ToDouble(SerialNumber.Text)).ToString() + " - (" + SerialNumber.Text + ")";
+                                        strSerial = new DateTime(1970, 1, 1, 0, 0, 0).AddSeconds(Convert.ToDouble(SerialNumber.Text)).ToString() + " - (" + SerialNumber.Text + ")";
                                     }
                                     catch
                                     {
-                                        WindowsSerialNumber = SerialNumber.Text;
+                                        strSerial = SerialNumber.Text;
                                     }
                                     // Update serial number
                                     for (j = 0; j < MAXSERIALNUMBERLENGTH; j++)
@@ -755,7 +755,7 @@ namespace GUI
                                         USBClass.Current_FW_HB = USBClass.InputReport01[6] >> 4;
                                         USBClass.Current_FW_LB = (USBClass.InputReport01[6] & 0x0F);
                                         this.WaitMessage.Text = "";
-                                        using (var displayDialog = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] >> 4).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + WindowsSerialNumber, "Firmware"))
+                                        using (var displayDialog = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] >> 4).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + strSerial, "Firmware"))
                                         {
                                             displayDialog.ShowDialog();
                                         }
@@ -829,7 +829,7 @@ namespace GUI
         /// </summary>
         private void lanUpdateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string Buffer = SerialNumber.Text;
+            string strSerial = SerialNumber.Text;
             if (USBClass.USBGetSuccess != true)
             {
                 return;
@@ -881,7 +881,7 @@ namespace GUI
                                 USBClass.USBGetReport1(USBClass.SelectedUSBDevice, FIRMWARE_VER);
                                 USBClass.Current_FW_HB = USBClass.InputReport01[6] >> 4;
                                 USBClass.Current_FW_LB = (USBClass.InputReport01[6] & 0x0F);
-                                using (var displayDialog = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] >> 4).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + Buffer, "LAN"))
+                                using (var displayDialog = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] >> 4).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0F).ToString("X"), "Serial # - " + strSerial, "LAN"))
                                 {
                                     displayDialog.ShowDialog();
                                 }

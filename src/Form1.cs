@@ -422,15 +422,15 @@ namespace GUI
         public StringBuilder GetSerialNumber(uint idx)
         {
             StringBuilder sbDeviceString = new StringBuilder(261);
-            ushort tmp;
+            ushort pid;
 
             // Device mode 1 opens the unit under one product ID and every other mode under the
             // other, so both firmware types are found under the same vendor ID.
-            tmp = (ushort)((USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION) ? USBClass.HID_PID : USBClass.HID_BLPID);
+            pid = (ushort)((USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION) ? USBClass.HID_PID : USBClass.HID_BLPID);
 
             // Indexes passed in are 1-based while the HID library counts from 0, hence idx - 1; a
             // nonzero return means the string could not be read and "Unknown" is appended.
-            if (SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, Constants.SILABS_VID, tmp, 4, sbDeviceString, 260) != 0)
+            if (SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, Constants.SILABS_VID, pid, 4, sbDeviceString, 260) != 0)
                 sbDeviceString.Append("Unknown");
 
             sbDeviceString.Replace("\x0009", "");   // Tab
@@ -467,15 +467,15 @@ namespace GUI
             uint iRetVal;
             uint iIndex;
             StringBuilder sbDeviceString = new StringBuilder(8);
-            ushort tmp;
+            ushort pid;
 
             Debug("GetDeviceString - ");
 
-            tmp = (ushort)((USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION) ? USBClass.HID_PID : USBClass.HID_BLPID);
+            pid = (ushort)((USBClass.USBDeviceMode == (uint)USBClass.DEVMODE.DEVMODE_APPLICATION) ? USBClass.HID_PID : USBClass.HID_BLPID);
 
             // The device is opened only for the duration of one input-report read and is closed
             // right after, so it is not held open between polls.
-            iRetVal = USBClass.USBStatusCheck(Hid.Open(idx - 1, Constants.SILABS_VID, tmp, 512));
+            iRetVal = USBClass.USBStatusCheck(Hid.Open(idx - 1, Constants.SILABS_VID, pid, 512));
             if (iRetVal == 0)
             {
                 Hid.SetTimeouts(1000, 1000);
@@ -513,11 +513,11 @@ namespace GUI
             return sbDeviceString;
         }
 
-        public void FormAccess(bool type)
+        public void FormAccess(bool enable)
         {
             // Turning access off disables every group whatever the device mode; the tools and
             // debug groups come back only when access is turned on again.
-            if (type == false)
+            if (enable == false)
             {
                 ControlGroup.Enabled = false;
                 ADGroup.Enabled = false;

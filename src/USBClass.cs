@@ -1416,20 +1416,17 @@ namespace GUI {
     /// </summary>
     public static Boolean USBWaitReport1(uint DevIdx, int Command1, int Command2) {
 
-      Boolean Waiter;
-      int Runner = 0;
-      Boolean BLOCK=false;
-
-      Waiter = false;
-      Runner = 0;
+      Boolean Replied = false;
+      int Polls = 0;
+      Boolean AckSeen = false;
 
       System.Console.WriteLine("Command - 0x{0:X2}", Command1);
      
-      while ((Waiter == false) && (Runner < 1000)) {
+      while ((Replied == false) && (Polls < 1000)) {
 
         Thread.Sleep(1);
         Application.DoEvents();
-        Runner++;
+        Polls++;
 
         // Polls SelectedUSBDevice, not the DevIdx argument.
         USBGetReport1(SelectedUSBDevice, Form1.FIRMWARE_VER);
@@ -1438,31 +1435,31 @@ namespace GUI {
 
           case (uint)DEVMODE.DEVMODE_BOOTLOADER:
             if (InputReport01[0x01] == Command1 || InputReport01[0x01] == Command2) {
-              Waiter = true;
+              Replied = true;
             } 
             break;
           
           case (uint)DEVMODE.DEVMODE_APPLICATION:
-              if (BLOCK == false) {
+              if (AckSeen == false) {
                 if ((InputReport01[4] & 0x40) != 0) {
-                  BLOCK = true;
+                  AckSeen = true;
                 }
               } else {
                 if ((InputReport01[4] & 0x40) == 0) {
-                  Waiter = true;
+                  Replied = true;
                 }
               }              
               break;
         }
       }
 
-      _mainForm.Debug("USBGetReport1 - " + Command1.ToString("X2") + " - " +  Command2.ToString("X2") + " - " + Waiter.ToString() + "\n\n");
+      _mainForm.Debug("USBGetReport1 - " + Command1.ToString("X2") + " - " +  Command2.ToString("X2") + " - " + Replied.ToString() + "\n\n");
       DateTime dt = DateTime.Now;
-      string str =dt.ToString("MM/dd/yy HH:mm:ss.fff") + " - USBGetReport1 - " + Command1.ToString("X2") + " - " + Command2.ToString("X2") + " - " + Waiter.ToString() + " - " + InputReport01[4].ToString("X2") + " - " + Runner.ToString() + "\n\n";
+      string str =dt.ToString("MM/dd/yy HH:mm:ss.fff") + " - USBGetReport1 - " + Command1.ToString("X2") + " - " + Command2.ToString("X2") + " - " + Replied.ToString() + " - " + InputReport01[4].ToString("X2") + " - " + Polls.ToString() + "\n\n";
       System.Console.WriteLine(str);
 
       // Returns false only when the loop used all 1000 polls without a match.
-      if ((Waiter == true) || (Runner < 1000))
+      if ((Replied == true) || (Polls < 1000))
         return (true);
       
       return (false);

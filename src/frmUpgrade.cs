@@ -134,18 +134,18 @@ namespace GUI
                             // block turns it back on even when the upload throws.
                             _mainForm.timer1.Enabled = false;
 
-                            Stopwatch x = new Stopwatch();
-                            x.Start();
+                            Stopwatch stopwatch = new Stopwatch();
+                            stopwatch.Start();
 
                             if (WriteXMODEMMemory() == true)
                             {
                                 progressBar.Value = progressBar.Maximum;
                                 // The elapsed seconds are whole seconds, truncated by integer
                                 // division before the conversion.
-                                LabelUpgradeText.Text = "Binary Uploaded - " + Convert.ToInt16(x.ElapsedMilliseconds / 1000).ToString() + " Seconds";
+                                LabelUpgradeText.Text = "Binary Uploaded - " + Convert.ToInt16(stopwatch.ElapsedMilliseconds / 1000).ToString() + " Seconds";
                             }
                             else retVal = false;
-                            x.Stop();
+                            stopwatch.Stop();
                         }
                         catch
                         {
@@ -358,13 +358,13 @@ namespace GUI
         /// </summary>
         private int CheckSoftwareCRCPage(byte page)
         {
-            int myRetVal = 0;
+            int crc = 0;
 
             for (int i = 0; i < USBClass.PAGE_SIZE; i++)
             {
-                myRetVal = UpdateCRC(myRetVal, USBClass.Memory[page * USBClass.PAGE_SIZE + i]);
+                crc = UpdateCRC(crc, USBClass.Memory[page * USBClass.PAGE_SIZE + i]);
             }
-            return myRetVal;
+            return crc;
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace GUI
         /// </summary>
         public bool WriteXMODEMMemory()
         {
-            const int nn = 5;
+            const int MaxWaits = 5;
             int retCount;
             bool retVal = false;
 
@@ -403,7 +403,7 @@ namespace GUI
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
 
 
-            retCount = nn;
+            retCount = MaxWaits;
             do
             {
                 retVal = USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)USBClass.BLBYTEUPDATE.CMD_XMODEM_NAK, (int)USBClass.BLBYTEUPDATE.CMD_XMODEM_CAN);
@@ -453,7 +453,7 @@ namespace GUI
                         USBClass.OutputReport03[1] = (byte)USBClass.BLBYTEUPDATE.CMD_XMODEM_WRITE;
                         USBClass.OutputReport03[2] = (byte)(BlockCount & 0xFF);
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                        retCount = nn;
+                        retCount = MaxWaits;
                         do
                         {
 
