@@ -7,14 +7,6 @@ namespace GUI
     using System.Threading;
     using System.Windows.Forms;
 
-
-    using System.Collections.Generic;
-
-    using System.Net.Sockets;
-
-    using Microsoft.Win32.SafeHandles;
-
-
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>

@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Threading;
-using Microsoft.Win32;
 using System.Xml;
 using SLAB_HID_DEVICE;
 
