@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace GUI.Tests
 {
-    /// <summary>The rules, branches and error paths the jobs rest on.</summary>
+    /// <summary>The rules, branches and error paths the features rest on.</summary>
     [TestFixture]
     public class RuleTests : Harness
     {
@@ -135,9 +135,9 @@ namespace GUI.Tests
         public void FirmwareUpdateRefusesBadImagesBeforeTheBootloader()
         {
             Start();
-            string badChecksum = JobTests.HexImage();
+            string badChecksum = FeatureTests.HexImage();
             File.WriteAllLines(badChecksum, File.ReadAllLines(badChecksum).Select((l, i) => i == 0 ? l.Substring(0, l.Length - 2) + "00" : l));
-            var images = new[] { badChecksum, JobTests.HexImage(lastPage: 100), JobTests.HexImage(deviceCode: 0x85) };
+            var images = new[] { badChecksum, FeatureTests.HexImage(lastPage: 100), FeatureTests.HexImage(deviceCode: 0x85) };
             foreach (string image in images)
             {
                 using (var dialogs = new Dialogs(Press("Yes"), Choose(image), Press("OK")))
@@ -153,7 +153,7 @@ namespace GUI.Tests
         public void FirmwareUpdateAsksBeforeADowngrade()
         {
             Start();
-            using (var dialogs = new Dialogs(Press("Yes"), Choose(JobTests.HexImage(version: 0x12)), Press("Update Firmware"), Press("No"), Press("Close")))
+            using (var dialogs = new Dialogs(Press("Yes"), Choose(FeatureTests.HexImage(version: 0x12)), Press("Update Firmware"), Press("No"), Press("Close")))
             {
                 form.firmwareUpdateToolStripMenuItem.PerformClick();
                 Assert.AreEqual(0, dialogs.Left);
@@ -167,7 +167,7 @@ namespace GUI.Tests
         {
             Start();
             Func<Form, Action> unplug = dialog => Sent(0x03).Count > 0 ? (Action)(() => Environment.SetEnvironmentVariable("HIDSTUB_UNITS", "0")) : null;
-            using (var dialogs = new Dialogs(Press("Yes"), Choose(JobTests.HexImage()), Press("Update Firmware"), unplug, Press("Close")))
+            using (var dialogs = new Dialogs(Press("Yes"), Choose(FeatureTests.HexImage()), Press("Update Firmware"), unplug, Press("Close")))
             {
                 form.firmwareUpdateToolStripMenuItem.PerformClick();
                 Assert.AreEqual(0, dialogs.Left);

@@ -8,9 +8,9 @@ using NUnit.Framework;
 
 namespace GUI.Tests
 {
-    /// <summary>One test a job of shared/jobs.md, through the program's own code.</summary>
+    /// <summary>One test for each feature of the control panel, through the program's own code.</summary>
     [TestFixture]
-    public class JobTests : Harness
+    public class FeatureTests : Harness
     {
         static void RunMain(string[] args, Action<Form1> onConnected)
         {
@@ -32,7 +32,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job01_StartFindsTheUnitShowsItsStateAndResetsWhenUnplugged()
+        public void StartFindsTheUnitShowsItsStateAndResetsWhenUnplugged()
         {
             string state = null, unplugged = null;
             RunMain(new[] { "debug" }, shown =>
@@ -50,7 +50,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job02_SeveralUnitsAreListedAndOneIsChosen()
+        public void SeveralUnitsAreListedAndOneIsChosen()
         {
             Environment.SetEnvironmentVariable("HIDSTUB_UNITS", "2");
             Start();
@@ -65,7 +65,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job03_RenamingSendsTheNameAndThePollShowsIt()
+        public void RenamingSendsTheNameAndThePollShowsIt()
         {
             Start();
             form.DeviceName.Text = "STAGE-L";
@@ -76,7 +76,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job04_SerialNumberIsSentAndAnUnsetOneGetsATimeBasedSerial()
+        public void SerialNumberIsSentAndAnUnsetOneGetsATimeBasedSerial()
         {
             Start("PRO");
             Assert.IsTrue(form.SerialNumber.Visible);
@@ -98,7 +98,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job05_AudioControlsReachTheUnitAndComeBack()
+        public void AudioControlsReachTheUnitAndComeBack()
         {
             Start();
             var toggles = new[] { form.PowerPB, form.LRPB, form.HDMIPB, form.HDArcModePB, form.MonoPB, form.HDMIMutePB };
@@ -119,7 +119,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job06_VideoAndEdidControls()
+        public void VideoAndEdidControls()
         {
             Start("DEBUG", "WRITE");
             form.EmulatePB.PerformClick();
@@ -143,7 +143,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job07_CommunicationSettings()
+        public void CommunicationSettings()
         {
             Start();
             form.IP4.Value = 77;
@@ -165,7 +165,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job08_AutoDetect()
+        public void AutoDetect()
         {
             Start();
             form.AutoDetectList.SelectedIndex = 2;
@@ -182,7 +182,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job09_SerialStringIsBuiltShownAndUpdatedToTheUnit()
+        public void SerialStringIsBuiltShownAndUpdatedToTheUnit()
         {
             Start();
             Show("SerialTab");
@@ -205,7 +205,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job10_AdvancedSettingsAndMeters()
+        public void AdvancedSettingsAndMeters()
         {
             Start();
             form.DuckSetting.Value = 700;
@@ -230,7 +230,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job11_SaveWritesTheConfigurationFile()
+        public void SaveWritesTheConfigurationFile()
         {
             Start();
             Show("SerialTab");
@@ -246,7 +246,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job12_LoadWritesTheFileToTheUnit()
+        public void LoadWritesTheFileToTheUnit()
         {
             Start();
             string path = SaveConfiguration();
@@ -273,7 +273,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job13_ImportEdidWritesItToTheUnit()
+        public void ImportEdidWritesItToTheUnit()
         {
             Start("DEBUG");
             string bin = ExportEdid();
@@ -289,7 +289,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job14_ExportEdidWritesTheGridToABinFile()
+        public void ExportEdidWritesTheGridToABinFile()
         {
             Start();
             byte[] edid = File.ReadAllBytes(ExportEdid());
@@ -300,7 +300,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job15_EdidIsShownAndDecoded()
+        public void EdidIsShownAndDecoded()
         {
             Start("DEBUG");
             Assert.AreEqual("FF", form.BinInfo.Rows[0].Cells[2].Value);
@@ -314,7 +314,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job16_DebugAndHdcpTabs()
+        public void DebugAndHdcpTabs()
         {
             Start("DEBUG", "ENABLE");
             Assert.AreEqual(500, form.timer1.Interval);
@@ -336,7 +336,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job17_FactoryDefaultsRestoreTheUnit()
+        public void FactoryDefaultsRestoreTheUnit()
         {
             Start();
             form.PowerPB.PerformClick();
@@ -373,7 +373,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job18_FirmwareUpdateFlashesTheImageThroughTheBootloader()
+        public void FirmwareUpdateFlashesTheImageThroughTheBootloader()
         {
             Start("PRO");
             using (var dialogs = new Dialogs(Press("Yes"), Choose(HexImage()), Press("Update Firmware"), Press("Close")))
@@ -390,7 +390,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job19_LanUpdateSendsTheImageByXmodem()
+        public void LanUpdateSendsTheImageByXmodem()
         {
             Start();
             string bin = TempFile(".bin");
@@ -410,7 +410,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job20_AboutShowsTheVersionsAndSerial()
+        public void AboutShowsTheVersionsAndSerial()
         {
             Start();
             using (var dialogs = new Dialogs(Press("OK")))
@@ -421,7 +421,7 @@ namespace GUI.Tests
         }
 
         [Test]
-        public void Job21_ExitEndsTheProgramAndClosesTheDevice()
+        public void ExitEndsTheProgramAndClosesTheDevice()
         {
             RunMain(new string[0], shown => Field<ToolStripButton>(shown, "ToolBarExitButton").PerformClick());
             Assert.AreEqual(0, SLAB_HID_DEVICE.Hid.IsOpened());
