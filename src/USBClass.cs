@@ -1295,7 +1295,7 @@ namespace GUI {
 
         _mainForm.Debug("USB Send Report Open - ");
 
-        if (USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.Open (DevIdx - 1, HID_VID, (USBDeviceMode == (uint)DEVMODE.DEVMODE_APPLICATION) ? (UInt16)HID_PID : (UInt16)HID_BLPID, PAGE_SIZE)) == 0) {
+        if (USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.Open (DevIdx - 1, HID_VID, (USBDeviceMode == (uint)DEVMODE.DEVMODE_APPLICATION) ? (UInt16)HID_PID : (UInt16)HID_BLPID, 512)) == 0) {
           
           SLAB_HID_DEVICE.Hid.SetTimeouts(1000, 1000);
 
@@ -1329,7 +1329,7 @@ namespace GUI {
 
       _mainForm.Debug("USB Get Report Open - ");
       
-      if (USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.Open (DevIdx - 1, HID_VID, (USBDeviceMode == (uint)DEVMODE.DEVMODE_APPLICATION) ? (UInt16) HID_PID : (UInt16)HID_BLPID, PAGE_SIZE)) == 0) {
+      if (USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.Open (DevIdx - 1, HID_VID, (USBDeviceMode == (uint)DEVMODE.DEVMODE_APPLICATION) ? (UInt16) HID_PID : (UInt16)HID_BLPID, 512)) == 0) {
     
         SLAB_HID_DEVICE.Hid.SetTimeouts(1000, 1000);
 
@@ -1387,7 +1387,7 @@ namespace GUI {
 
       _mainForm.Debug("USB Get Report Open - ");
       
-      if (USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.Open (DevIdx - 1, HID_VID, (USBDeviceMode == (uint)DEVMODE.DEVMODE_APPLICATION) ? (UInt16) HID_PID : (UInt16)HID_BLPID, PAGE_SIZE)) == 0) {
+      if (USBClass.USBStatusCheck (SLAB_HID_DEVICE.Hid.Open (DevIdx - 1, HID_VID, (USBDeviceMode == (uint)DEVMODE.DEVMODE_APPLICATION) ? (UInt16) HID_PID : (UInt16)HID_BLPID, 512)) == 0) {
     
         SLAB_HID_DEVICE.Hid.SetTimeouts(1000, 1000);
 
