@@ -496,7 +496,7 @@ namespace GUI
                     }
                 }
                 Debug("Input Report #1 - ");
-                for (iIndex = 0; iIndex < CFGDATASIZE; iIndex++)
+                for (iIndex = 0; iIndex < USBClass.InputReport01Len; iIndex++)
                 {
                     Debug(USBClass.InputReport01[iIndex].ToString("X2") + " ");
                 }
