@@ -22,7 +22,7 @@ namespace GUI
             //Get reference to the current process.
             Process currentProcess = Process.GetCurrentProcess();
             //Retrieve the module name of the current process.
-            string fileName = currentProcess.MainModule.ModuleName.ToString();
+            string fileName = currentProcess.MainModule.ModuleName;
             string exeName = System.IO.Path.GetFileNameWithoutExtension(fileName);
             Process[] runningProcesses = Process.GetProcessesByName(exeName);
             //Show an error message if there are two 
